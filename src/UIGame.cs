@@ -4,7 +4,6 @@ using System.Collections;
 using System.Linq;
 using IEnumerator = System.Collections.IEnumerator;
 using UnityEngine;
-using uScriptCode;
 
 
 public partial class UIGame : uScriptLogic
@@ -379,8 +378,8 @@ public partial class UIGame : uScriptLogic
    System.Boolean logic_uScriptCon_BetweenFloats_True_180 = (System.Boolean)true;
    System.Boolean logic_uScriptCon_BetweenFloats_False_180 = (System.Boolean)true;
    uScriptCon_BetweenFloats logic_uScriptCon_BetweenFloats_uScriptCon_BetweenFloats_182 = new uScriptCon_BetweenFloats( );
-   System.Single logic_uScriptCon_BetweenFloats_Min_182 = (System.Single)(-144f);
-   System.Single logic_uScriptCon_BetweenFloats_Max_182 = (System.Single)(-240f);
+   System.Single logic_uScriptCon_BetweenFloats_Min_182 = (System.Single)(-240f);
+   System.Single logic_uScriptCon_BetweenFloats_Max_182 = (System.Single)(-144f);
    System.Boolean logic_uScriptCon_BetweenFloats_True_182 = (System.Boolean)true;
    System.Boolean logic_uScriptCon_BetweenFloats_False_182 = (System.Boolean)true;
    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_184 = new uScriptAct_SetFloat( );

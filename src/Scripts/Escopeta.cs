@@ -208,7 +208,7 @@ public class Escopeta : uScriptLogic
     uScriptAct_SendCustomEventString logic_uScriptAct_SendCustomEventString_uScriptAct_SendCustomEventString_71 = new uScriptAct_SendCustomEventString( );
     System.String logic_uScriptAct_SendCustomEventString_EventName_71 = (string)"Colision";
     System.String logic_uScriptAct_SendCustomEventString_EventValue_71 = (string)"Impacto";
-    uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_71 = default(uScriptCustomEvent.SendGroup);
+    uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_71 = (uScriptCustomEvent.SendGroup)2;
     UnityEngine.GameObject logic_uScriptAct_SendCustomEventString_EventSender_71 = (UnityEngine.GameObject)null;
     System.Boolean logic_uScriptAct_SendCustomEventString_Out_71 = true;
     uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_74 = new uScriptCon_GameObjectHasTag( );
@@ -224,7 +224,7 @@ public class Escopeta : uScriptLogic
     uScriptAct_SendCustomEventString logic_uScriptAct_SendCustomEventString_uScriptAct_SendCustomEventString_81 = new uScriptAct_SendCustomEventString( );
     System.String logic_uScriptAct_SendCustomEventString_EventName_81 = (string)"Efecto";
     System.String logic_uScriptAct_SendCustomEventString_EventValue_81 = (string)"Impacto";
-    uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_81 = default(uScriptCustomEvent.SendGroup);
+    uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_81 = (uScriptCustomEvent.SendGroup)2;
     UnityEngine.GameObject logic_uScriptAct_SendCustomEventString_EventSender_81 = (UnityEngine.GameObject)null;
     System.Boolean logic_uScriptAct_SendCustomEventString_Out_81 = true;
     uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_82 = new uScriptCon_GameObjectHasTag( );
@@ -244,7 +244,7 @@ public class Escopeta : uScriptLogic
     uScriptAct_SendCustomEventString logic_uScriptAct_SendCustomEventString_uScriptAct_SendCustomEventString_92 = new uScriptAct_SendCustomEventString( );
     System.String logic_uScriptAct_SendCustomEventString_EventName_92 = (string)"Efecto";
     System.String logic_uScriptAct_SendCustomEventString_EventValue_92 = (string)"Impacto";
-    uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_92 = default(uScriptCustomEvent.SendGroup);
+    uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_92 = (uScriptCustomEvent.SendGroup)2;
     UnityEngine.GameObject logic_uScriptAct_SendCustomEventString_EventSender_92 = (UnityEngine.GameObject)null;
     System.Boolean logic_uScriptAct_SendCustomEventString_Out_92 = true;
     uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_95 = new uScriptCon_GameObjectHasTag( );

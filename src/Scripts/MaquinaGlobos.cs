@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Detox.ScriptEditor.Reflection;
 
 [System.Serializable]
 [FriendlyName("Untitled", "")]

@@ -735,6 +735,12 @@ Rigidbody component_Relay_AddExplosionForce_18 = local_28_UnityEngine_GameObject
         }
         logic_uScriptCon_CompareGameObjects_B_61 = local_66_UnityEngine_GameObject;
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_61.In(logic_uScriptCon_CompareGameObjects_A_61, logic_uScriptCon_CompareGameObjects_B_61, logic_uScriptCon_CompareGameObjects_CompareByTag_61, logic_uScriptCon_CompareGameObjects_CompareByName_61, logic_uScriptCon_CompareGameObjects_ReportNull_61);
+        logic_uScriptCon_CompareGameObjects_Same_61 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_61.Same;
+        logic_uScriptCon_CompareGameObjects_Different_61 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_61.Different;
+        if (logic_uScriptCon_CompareGameObjects_Same_61 == true)
+        {
+            Relay_In_26();
+        }
     }
     void Relay_In_63()
     {

@@ -1,16 +1,5 @@
 using System.Collections.Generic;
 using System;
-using uScript_Conditions;
-using uScript_Debug;
-using uScript_Events;
-using uScript_MessageCollections;
-using uScript_MessageCollections_Classes;
-using uScript_Sequencers;
-using uScriptAct;
-using uScriptCon;
-using uScriptConditional;
-using uScriptFlowControl;
-using uScriptRuntimeBridges;
 using UnityEngine;
 using Object = UnityEngine.Object;
 public partial class UIGame : uScriptLogic

@@ -5,6 +5,309 @@ using Object = UnityEngine.Object;
 
 public partial class UIGame : uScriptLogic
 {
+   private void Relay_Begin_98()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_98 = this.property_position_Detox_ScriptEditor_Parameter_position_97_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_98 = this.local_99_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_98.Begin( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_98, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_98, logic_uScriptAct_InterpolateVector3LinearSmooth_time_98, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_98, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_98, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_98, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_98, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_98 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_98 = true;
+      this.property_position_Detox_ScriptEditor_Parameter_position_97 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_98;
+      this.property_position_Detox_ScriptEditor_Parameter_position_97_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_98.Started;
+      if ( test_0 == true )
+      {
+         Relay_Begin_116( ) ;
+      }
+   }
+   private void Relay_Stop_98()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_98 = this.property_position_Detox_ScriptEditor_Parameter_position_97_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_98 = this.local_99_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_98.Stop( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_98, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_98, logic_uScriptAct_InterpolateVector3LinearSmooth_time_98, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_98, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_98, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_98, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_98, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_98 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_98 = true;
+      this.property_position_Detox_ScriptEditor_Parameter_position_97 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_98;
+      this.property_position_Detox_ScriptEditor_Parameter_position_97_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_98.Started;
+      if ( test_0 == true )
+      {
+         Relay_Begin_116( ) ;
+      }
+   }
+   private void Relay_Resume_98()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_98 = this.property_position_Detox_ScriptEditor_Parameter_position_97_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_98 = this.local_99_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_98.Resume( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_98, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_98, logic_uScriptAct_InterpolateVector3LinearSmooth_time_98, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_98, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_98, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_98, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_98, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_98 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_98 = true;
+      this.property_position_Detox_ScriptEditor_Parameter_position_97 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_98;
+      this.property_position_Detox_ScriptEditor_Parameter_position_97_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_98.Started;
+      if ( test_0 == true )
+      {
+         Relay_Begin_116( ) ;
+      }
+   }
+   private void Relay_Driven_98()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_98 = this.property_position_Detox_ScriptEditor_Parameter_position_97_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_98 = this.local_99_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_98 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_98.Driven( out this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_98 );
+      if ( this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_98 )
+      {
+         this.property_position_Detox_ScriptEditor_Parameter_position_97 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_98;
+         this.property_position_Detox_ScriptEditor_Parameter_position_97_Set_Refresh( );
+         if ( this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_98 .Started == true )
+         {
+            Relay_Begin_116( ) ;
+         }
+      }
+   }
+   private void Relay_Begin_100()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_100 = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_102_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_100 = this.local_PosicionCamaraZoom_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_100.Begin( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_100, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_100, logic_uScriptAct_InterpolateVector3LinearSmooth_time_100, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_100, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_100, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_100, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_100, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_100 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_100 = true;
+      this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_102 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_100;
+      this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_102_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_100.Started;
+      if ( test_0 == true )
+      {
+         Relay_Begin_104( ) ;
+      }
+   }
+   private void Relay_Stop_100()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_100 = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_102_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_100 = this.local_PosicionCamaraZoom_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_100.Stop( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_100, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_100, logic_uScriptAct_InterpolateVector3LinearSmooth_time_100, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_100, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_100, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_100, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_100, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_100 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_100 = true;
+      this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_102 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_100;
+      this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_102_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_100.Started;
+      if ( test_0 == true )
+      {
+         Relay_Begin_104( ) ;
+      }
+   }
+   private void Relay_Resume_100()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_100 = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_102_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_100 = this.local_PosicionCamaraZoom_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_100.Resume( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_100, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_100, logic_uScriptAct_InterpolateVector3LinearSmooth_time_100, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_100, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_100, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_100, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_100, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_100 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_100 = true;
+      this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_102 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_100;
+      this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_102_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_100.Started;
+      if ( test_0 == true )
+      {
+         Relay_Begin_104( ) ;
+      }
+   }
+   private void Relay_Driven_100()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_100 = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_102_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_100 = this.local_PosicionCamaraZoom_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_100 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_100.Driven( out this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_100 );
+      if ( this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_100 )
+      {
+         this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_102 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_100;
+         this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_102_Set_Refresh( );
+         if ( this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_100 .Started == true )
+         {
+            Relay_Begin_104( ) ;
+         }
+      }
+   }
+   private void Relay_Begin_104()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_104 = this.property_position_Detox_ScriptEditor_Parameter_position_106_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_104 = this.local_105_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_104.Begin( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_104, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_104, logic_uScriptAct_InterpolateVector3LinearSmooth_time_104, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_104, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_104, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_104, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_104, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_104 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_104 = true;
+      this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_108 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_104;
+      this.property_position_Detox_ScriptEditor_Parameter_position_106 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_104;
+      this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_108_Set_Refresh( );
+      this.property_position_Detox_ScriptEditor_Parameter_position_106_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_104.Started;
+      if ( test_0 == true )
+      {
+         Relay_Begin_216( ) ;
+      }
+   }
+   private void Relay_Stop_104()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_104 = this.property_position_Detox_ScriptEditor_Parameter_position_106_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_104 = this.local_105_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_104.Stop( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_104, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_104, logic_uScriptAct_InterpolateVector3LinearSmooth_time_104, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_104, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_104, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_104, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_104, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_104 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_104 = true;
+      this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_108 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_104;
+      this.property_position_Detox_ScriptEditor_Parameter_position_106 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_104;
+      this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_108_Set_Refresh( );
+      this.property_position_Detox_ScriptEditor_Parameter_position_106_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_104.Started;
+      if ( test_0 == true )
+      {
+         Relay_Begin_216( ) ;
+      }
+   }
+   private void Relay_Resume_104()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_104 = this.property_position_Detox_ScriptEditor_Parameter_position_106_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_104 = this.local_105_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_104.Resume( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_104, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_104, logic_uScriptAct_InterpolateVector3LinearSmooth_time_104, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_104, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_104, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_104, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_104, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_104 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_104 = true;
+      this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_108 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_104;
+      this.property_position_Detox_ScriptEditor_Parameter_position_106 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_104;
+      this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_108_Set_Refresh( );
+      this.property_position_Detox_ScriptEditor_Parameter_position_106_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_104.Started;
+      if ( test_0 == true )
+      {
+         Relay_Begin_216( ) ;
+      }
+   }
+   private void Relay_Driven_104()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_104 = this.property_position_Detox_ScriptEditor_Parameter_position_106_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_104 = this.local_105_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_104 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_104.Driven( out this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_104 );
+      if ( this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_104 )
+      {
+         this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_108 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_104;
+         this.property_position_Detox_ScriptEditor_Parameter_position_106 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_104;
+         this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_108_Set_Refresh( );
+         this.property_position_Detox_ScriptEditor_Parameter_position_106_Set_Refresh( );
+         if ( this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_104 .Started == true )
+         {
+            Relay_Begin_216( ) ;
+         }
+      }
+   }
+   private void Relay_Begin_109()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_109 = this.property_position_Detox_ScriptEditor_Parameter_position_110_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_109 = this.local_112_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_109.Begin( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_109, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_109, logic_uScriptAct_InterpolateVector3LinearSmooth_time_109, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_109, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_109, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_109, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_109, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_109 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_109 = true;
+      this.property_position_Detox_ScriptEditor_Parameter_position_110 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_109;
+      this.property_position_Detox_ScriptEditor_Parameter_position_110_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_109.Started;
+      bool test_1 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_109.Finished;
+      if ( test_0 == true )
+      {
+         Relay_In_130( ) ;
+      }
+      if ( test_1 == true )
+      {
+         Relay_False_128( ) ;
+      }
+   }
+   private void Relay_Stop_109()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_109 = this.property_position_Detox_ScriptEditor_Parameter_position_110_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_109 = this.local_112_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_109.Stop( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_109, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_109, logic_uScriptAct_InterpolateVector3LinearSmooth_time_109, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_109, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_109, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_109, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_109, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_109 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_109 = true;
+      this.property_position_Detox_ScriptEditor_Parameter_position_110 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_109;
+      this.property_position_Detox_ScriptEditor_Parameter_position_110_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_109.Started;
+      bool test_1 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_109.Finished;
+      if ( test_0 == true )
+      {
+         Relay_In_130( ) ;
+      }
+      if ( test_1 == true )
+      {
+         Relay_False_128( ) ;
+      }
+   }
+   private void Relay_Resume_109()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_109 = this.property_position_Detox_ScriptEditor_Parameter_position_110_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_109 = this.local_112_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_109.Resume( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_109, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_109, logic_uScriptAct_InterpolateVector3LinearSmooth_time_109, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_109, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_109, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_109, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_109, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_109 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_109 = true;
+      this.property_position_Detox_ScriptEditor_Parameter_position_110 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_109;
+      this.property_position_Detox_ScriptEditor_Parameter_position_110_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_109.Started;
+      bool test_1 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_109.Finished;
+      if ( test_0 == true )
+      {
+         Relay_In_130( ) ;
+      }
+      if ( test_1 == true )
+      {
+         Relay_False_128( ) ;
+      }
+   }
+   private void Relay_Driven_109()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_109 = this.property_position_Detox_ScriptEditor_Parameter_position_110_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_109 = this.local_112_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_109 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_109.Driven( out this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_109 );
+      if ( this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_109 )
+      {
+         this.property_position_Detox_ScriptEditor_Parameter_position_110 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_109;
+         this.property_position_Detox_ScriptEditor_Parameter_position_110_Set_Refresh( );
+         if ( this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_109 .Started == true )
+         {
+            Relay_In_130( ) ;
+         }
+         if ( this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_109 .Finished == true )
+         {
+            Relay_False_128( ) ;
+         }
+      }
+   }
+   private void Relay_Begin_116()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_116 = this.property_position_Detox_ScriptEditor_Parameter_position_115_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_116 = this.local_121_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_116.Begin( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_116, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_116, logic_uScriptAct_InterpolateVector3LinearSmooth_time_116, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_116, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_116, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_116, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_116, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_116 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_116 = true;
+      this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_114 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_116;
+      this.property_position_Detox_ScriptEditor_Parameter_position_115 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_116;
+      this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_114_Set_Refresh( );
+      this.property_position_Detox_ScriptEditor_Parameter_position_115_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_116.Started;
+      if ( test_0 == true )
+      {
+         Relay_Begin_218( ) ;
+      }
+   }
+   private void Relay_Stop_116()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_116 = this.property_position_Detox_ScriptEditor_Parameter_position_115_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_116 = this.local_121_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_116.Stop( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_116, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_116, logic_uScriptAct_InterpolateVector3LinearSmooth_time_116, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_116, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_116, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_116, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_116, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_116 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_116 = true;
+      this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_114 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_116;
+      this.property_position_Detox_ScriptEditor_Parameter_position_115 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_116;
+      this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_114_Set_Refresh( );
+      this.property_position_Detox_ScriptEditor_Parameter_position_115_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_116.Started;
+      if ( test_0 == true )
+      {
+         Relay_Begin_218( ) ;
+      }
+   }
+   private void Relay_Resume_116()
+   {
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_116 = this.property_position_Detox_ScriptEditor_Parameter_position_115_Get_Refresh( );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_116 = this.local_121_UnityEngine_Vector3;
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_116.Resume( logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_116, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_116, logic_uScriptAct_InterpolateVector3LinearSmooth_time_116, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_116, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_116, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_116, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_116, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_116 );
+      this.logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_116 = true;
+      this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_114 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_116;
+      this.property_position_Detox_ScriptEditor_Parameter_position_115 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_116;
+      this.property_PosicionInicial_Detox_ScriptEditor_Parameter_PosicionInicial_114_Set_Refresh( );
+      this.property_position_Detox_ScriptEditor_Parameter_position_115_Set_Refresh( );
+      bool test_0 = this.logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_116.Started;
+      if ( test_0 == true )
+      {
+         Relay_Begin_218( ) ;
+      }
+   }
    private void Relay_Driven_116()
    {
       this.logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_116 = this.property_position_Detox_ScriptEditor_Parameter_position_115_Get_Refresh( );

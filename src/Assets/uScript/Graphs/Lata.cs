@@ -369,10 +369,10 @@ public class Lata : uScriptLogic
    
    int property_NumeroLatas_Detox_ScriptEditor_Parameter_NumeroLatas_40_Get_Refresh()
    {
-      TirarLatas_Component objectReference = (TirarLatas_Component)null;
+      MaquinaGiratoria_Component objectReference = (MaquinaGiratoria_Component)null;
       GameObject gameObject = property_NumeroLatas_Detox_ScriptEditor_Parameter_Instance_40;
       // Get the value from within a custom script instance and begin modifications
-      objectReference = gameObject.GetComponent<TirarLatas_Component>( );
+      objectReference = gameObject.GetComponent<MaquinaGiratoria_Component>( );
       if (null != objectReference) {
          return objectReference.NumeroLatas;
       }
@@ -381,10 +381,10 @@ public class Lata : uScriptLogic
    
    void property_NumeroLatas_Detox_ScriptEditor_Parameter_NumeroLatas_40_Set_Refresh()
    {
-      TirarLatas_Component objectReference = (TirarLatas_Component)null;
+      MaquinaGiratoria_Component objectReference = (MaquinaGiratoria_Component)null;
       GameObject gameObject = property_NumeroLatas_Detox_ScriptEditor_Parameter_Instance_40;
       // Get the value from within a custom script instance and begin modifications
-      objectReference = gameObject.GetComponent<TirarLatas_Component>( );
+      objectReference = gameObject.GetComponent<MaquinaGiratoria_Component>( );
       if (null != objectReference) {
          objectReference.NumeroLatas = (int)property_NumeroLatas_Detox_ScriptEditor_Parameter_NumeroLatas_40;
       }
@@ -392,10 +392,10 @@ public class Lata : uScriptLogic
    
    int property_NumeroLatasDerribadas_Detox_ScriptEditor_Parameter_NumeroLatasDerribadas_41_Get_Refresh()
    {
-      TirarLatas_Component objectReference = (TirarLatas_Component)null;
+      MaquinaGiratoria_Component objectReference = (MaquinaGiratoria_Component)null;
       GameObject gameObject = property_NumeroLatasDerribadas_Detox_ScriptEditor_Parameter_Instance_41;
       // Get the value from within a custom script instance and begin modifications
-      objectReference = gameObject.GetComponent<TirarLatas_Component>( );
+      objectReference = gameObject.GetComponent<MaquinaGiratoria_Component>( );
       if (null != objectReference) {
          return objectReference.NumeroLatasDerribadas;
       }
@@ -404,10 +404,10 @@ public class Lata : uScriptLogic
    
    void property_NumeroLatasDerribadas_Detox_ScriptEditor_Parameter_NumeroLatasDerribadas_41_Set_Refresh()
    {
-      TirarLatas_Component objectReference = (TirarLatas_Component)null;
+      MaquinaGiratoria_Component objectReference = (MaquinaGiratoria_Component)null;
       GameObject gameObject = property_NumeroLatasDerribadas_Detox_ScriptEditor_Parameter_Instance_41;
       // Get the value from within a custom script instance and begin modifications
-      objectReference = gameObject.GetComponent<TirarLatas_Component>( );
+      objectReference = gameObject.GetComponent<MaquinaGiratoria_Component>( );
       if (null != objectReference) {
          objectReference.NumeroLatasDerribadas = (int)property_NumeroLatasDerribadas_Detox_ScriptEditor_Parameter_NumeroLatasDerribadas_41;
       }

@@ -663,4 +663,523 @@ public partial class UIGame : uScriptLogic
     }
 
 
+    private void Relay_Active_388()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> collectGameObjectForSetActive_388 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if (local_387_UnityEngine_GameObject_previous != local_387_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_387_UnityEngine_GameObject_previous = local_387_UnityEngine_GameObject;
+        }
+
+        collectGameObjectForSetActive_388.Add(local_387_UnityEngine_GameObject);
+        if (local_389_UnityEngine_GameObject_previous != local_389_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_389_UnityEngine_GameObject_previous = local_389_UnityEngine_GameObject;
+        }
+
+        collectGameObjectForSetActive_388.Add(local_389_UnityEngine_GameObject);
+        logic_veldaNo_SetActive_Target_388 = collectGameObjectForSetActive_388.ToArray();
+        logic_veldaNo_SetActive_veldaNo_SetActive_388.Active(logic_veldaNo_SetActive_Target_388, logic_veldaNo_SetActive_ApplyToChildren_388);
+    }
+
+
+    private void Relay_Inactive_388()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> collectGameObjectForSetActive_388 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if (local_387_UnityEngine_GameObject_previous != local_387_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_387_UnityEngine_GameObject_previous = local_387_UnityEngine_GameObject;
+        }
+
+        collectGameObjectForSetActive_388.Add(local_387_UnityEngine_GameObject);
+        if (local_389_UnityEngine_GameObject_previous != local_389_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_389_UnityEngine_GameObject_previous = local_389_UnityEngine_GameObject;
+        }
+
+        collectGameObjectForSetActive_388.Add(local_389_UnityEngine_GameObject);
+        logic_veldaNo_SetActive_Target_388 = collectGameObjectForSetActive_388.ToArray();
+        logic_veldaNo_SetActive_veldaNo_SetActive_388.Inactive(logic_veldaNo_SetActive_Target_388, logic_veldaNo_SetActive_ApplyToChildren_388);
+    }
+
+
+    private void Relay_In_390()
+    {
+        logic_uScriptAct_GetGameObjectByName_Name_390 = local_391_System_String;
+        logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_390.In(logic_uScriptAct_GetGameObjectByName_Name_390, out logic_uScriptAct_GetGameObjectByName_gameObject_390);
+        if (logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_390.GameObjectFound == true)
+        {
+            Relay_In_227();
+        }
+
+        if (logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_390.GameObjectNotFound == true)
+        {
+            Relay_In_394();
+        }
+    }
+
+
+    private void Relay_In_394()
+    {
+        logic_uScriptAct_GetGameObjectByName_Name_394 = local_393_System_String;
+        logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_394.In(logic_uScriptAct_GetGameObjectByName_Name_394, out logic_uScriptAct_GetGameObjectByName_gameObject_394);
+        if (logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_394.GameObjectFound == true)
+        {
+            Relay_In_395();
+        }
+    }
+
+
+    private void Relay_In_395()
+    {
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_395.In(logic_uScriptAct_SetVector3_Value_395, out logic_uScriptAct_SetVector3_TargetVector3_395);
+        local_PosicionCamaraZoom_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_395;
+    }
+
+
+    private void Relay_OnCustomEvent_396()
+    {
+        local_397_System_String = event_UnityEngine_GameObject_EventName_396;
+        Relay_In_400();
+    }
+
+
+    private void Relay_In_400()
+    {
+        logic_uScriptCon_CompareString_A_400 = local_397_System_String;
+        logic_uScriptCon_CompareString_B_400 = local_398_System_String;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_400.In(logic_uScriptCon_CompareString_A_400, logic_uScriptCon_CompareString_B_400);
+        if (logic_uScriptCon_CompareString_uScriptCon_CompareString_400.Same == true)
+        {
+            Relay_In_449();
+        }
+    }
+
+
+    private void Relay_OnCustomEvent_403()
+    {
+        local_401_System_String = event_UnityEngine_GameObject_EventName_403;
+        Relay_In_404();
+    }
+
+
+    private void Relay_In_404()
+    {
+        logic_uScriptCon_CompareString_A_404 = local_401_System_String;
+        logic_uScriptCon_CompareString_B_404 = local_405_System_String;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_404.In(logic_uScriptCon_CompareString_A_404, logic_uScriptCon_CompareString_B_404);
+        if (logic_uScriptCon_CompareString_uScriptCon_CompareString_404.Same == true)
+        {
+            Relay_In_452();
+        }
+    }
+
+
+    private void Relay_uScriptStart_406()
+    {
+        Relay_In_407();
+    }
+
+
+    private void Relay_uScriptLateStart_406()
+    {
+    }
+
+
+    private void Relay_In_407()
+    {
+        logic_uScriptAct_GetPreferenceKeyInt_KeyName_407 = local_408_System_String;
+        logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_407.In(logic_uScriptAct_GetPreferenceKeyInt_KeyName_407, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_407, out logic_uScriptAct_GetPreferenceKeyInt_Value_407);
+        local_NivelesDesbloqueados_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_407;
+        if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_407.Out == true)
+        {
+            Relay_In_420();
+        }
+    }
+
+
+    private void Relay_In_412()
+    {
+        logic_uScriptCon_CompareInt_A_412 = local_NivelActual_System_Int32;
+        logic_uScriptCon_CompareInt_B_412 = local_NivelesDesbloqueados_System_Int32;
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_412.In(logic_uScriptCon_CompareInt_A_412, logic_uScriptCon_CompareInt_B_412);
+        if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_412.GreaterThanOrEqualTo == true)
+        {
+            Relay_In_415();
+        }
+    }
+
+
+    private void Relay_In_414()
+    {
+        logic_uScriptAct_SetPreferenceKeyInt_KeyName_414 = local_411_System_String;
+        logic_uScriptAct_SetPreferenceKeyInt_Value_414 = local_NivelesDesbloqueados_System_Int32;
+        logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_414.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_414, logic_uScriptAct_SetPreferenceKeyInt_Value_414);
+    }
+
+
+    private void Relay_In_415()
+    {
+        System.Collections.Generic.List<System.Int32> collectBVariablesForAddInt_415 = new System.Collections.Generic.List<System.Int32>();
+        collectBVariablesForAddInt_415.Add(local_NivelActual_System_Int32);
+        logic_uScriptAct_AddInt_B_415 = collectBVariablesForAddInt_415.ToArray();
+        logic_uScriptAct_AddInt_uScriptAct_AddInt_415.In(logic_uScriptAct_AddInt_A_415, logic_uScriptAct_AddInt_B_415, out logic_uScriptAct_AddInt_IntResult_415, out logic_uScriptAct_AddInt_FloatResult_415);
+        local_NivelesDesbloqueados_System_Int32 = logic_uScriptAct_AddInt_IntResult_415;
+        if (logic_uScriptAct_AddInt_uScriptAct_AddInt_415.Out == true)
+        {
+            Relay_In_414();
+        }
+    }
+
+
+    private void Relay_In_418()
+    {
+        logic_uScriptAct_GetSubString_Target_418 = property_loadedLevelName_Detox_ScriptEditor_Parameter_loadedLevelName_419_Get_Refresh();
+        logic_uScriptAct_GetSubString_uScriptAct_GetSubString_418.In(logic_uScriptAct_GetSubString_Target_418, logic_uScriptAct_GetSubString_StartPos_418, logic_uScriptAct_GetSubString_StringLength_418, out logic_uScriptAct_GetSubString_Result_418);
+        local_423_System_String = logic_uScriptAct_GetSubString_Result_418;
+        if (logic_uScriptAct_GetSubString_uScriptAct_GetSubString_418.Out == true)
+        {
+            Relay_In_424();
+        }
+    }
+
+
+    private void Relay_In_420()
+    {
+        logic_uScriptCon_StringContains_Target_420 = property_loadedLevelName_Detox_ScriptEditor_Parameter_loadedLevelName_421_Get_Refresh();
+        logic_uScriptCon_StringContains_Value_420 = local_422_System_String;
+        logic_uScriptCon_StringContains_uScriptCon_StringContains_420.In(logic_uScriptCon_StringContains_Target_420, logic_uScriptCon_StringContains_Value_420);
+        if (logic_uScriptCon_StringContains_uScriptCon_StringContains_420.True == true)
+        {
+            Relay_In_418();
+        }
+    }
+
+
+    private void Relay_In_424()
+    {
+        logic_uScriptAct_ConvertVariable_Target_424 = local_423_System_String;
+        logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_424.In(logic_uScriptAct_ConvertVariable_Target_424, out logic_uScriptAct_ConvertVariable_IntValue_424, out logic_uScriptAct_ConvertVariable_Int64Value_424, out logic_uScriptAct_ConvertVariable_FloatValue_424, out logic_uScriptAct_ConvertVariable_StringValue_424, out logic_uScriptAct_ConvertVariable_BooleanValue_424, out logic_uScriptAct_ConvertVariable_Vector3Value_424, logic_uScriptAct_ConvertVariable_FloatGroupSeparator_424);
+        local_NivelActual_System_Int32 = logic_uScriptAct_ConvertVariable_IntValue_424;
+    }
+
+
+    private void Relay_In_426()
+    {
+        logic_uScriptAct_ConvertVariable_Target_426 = local_NivelActual_System_Int32;
+        logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_426.In(logic_uScriptAct_ConvertVariable_Target_426, out logic_uScriptAct_ConvertVariable_IntValue_426, out logic_uScriptAct_ConvertVariable_Int64Value_426, out logic_uScriptAct_ConvertVariable_FloatValue_426, out logic_uScriptAct_ConvertVariable_StringValue_426, out logic_uScriptAct_ConvertVariable_BooleanValue_426, out logic_uScriptAct_ConvertVariable_Vector3Value_426, logic_uScriptAct_ConvertVariable_FloatGroupSeparator_426);
+        local_427_System_String = logic_uScriptAct_ConvertVariable_StringValue_426;
+        if (logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_426.Out == true)
+        {
+            Relay_In_428();
+        }
+    }
+
+
+    private void Relay_In_428()
+    {
+        System.Collections.Generic.List<System.Object> collectAVariablesForConcatenate_428 = new System.Collections.Generic.List<System.Object>();
+        collectAVariablesForConcatenate_428.Add(local_429_System_String);
+        logic_uScriptAct_Concatenate_A_428 = collectAVariablesForConcatenate_428.ToArray();
+        System.Collections.Generic.List<System.Object> collectBVariablesForConcatenate_428 = new System.Collections.Generic.List<System.Object>();
+        collectBVariablesForConcatenate_428.Add(local_427_System_String);
+        logic_uScriptAct_Concatenate_B_428 = collectBVariablesForConcatenate_428.ToArray();
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_428.In(logic_uScriptAct_Concatenate_A_428, logic_uScriptAct_Concatenate_B_428, logic_uScriptAct_Concatenate_Separator_428, out logic_uScriptAct_Concatenate_Result_428);
+        local_430_System_String = logic_uScriptAct_Concatenate_Result_428;
+        if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_428.Out == true)
+        {
+            Relay_In_431();
+        }
+    }
+
+
+    private void Relay_Loaded_431()
+    {
+    }
+
+
+    private void Relay_In_431()
+    {
+        logic_uScriptAct_LoadLevel_name_431 = local_430_System_String;
+        logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_431.In(logic_uScriptAct_LoadLevel_name_431, logic_uScriptAct_LoadLevel_destroyOtherObjects_431, logic_uScriptAct_LoadLevel_blockUntilLoaded_431);
+        if (logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_431.Out == true)
+        {
+            Relay_In_435();
+        }
+    }
+
+
+    private void Relay_In_432()
+    {
+        logic_uScriptAct_Delay_uScriptAct_Delay_432.In(logic_uScriptAct_Delay_Duration_432, logic_uScriptAct_Delay_SingleFrame_432);
+        logic_uScriptAct_Delay_DrivenDelay_432 = true;
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_432.AfterDelay == true)
+        {
+            Relay_In_433();
+        }
+    }
+
+
+    private void Relay_Stop_432()
+    {
+        logic_uScriptAct_Delay_uScriptAct_Delay_432.Stop(logic_uScriptAct_Delay_Duration_432, logic_uScriptAct_Delay_SingleFrame_432);
+        logic_uScriptAct_Delay_DrivenDelay_432 = true;
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_432.AfterDelay == true)
+        {
+            Relay_In_433();
+        }
+    }
+
+
+    private void Relay_DrivenDelay_432()
+    {
+        logic_uScriptAct_Delay_DrivenDelay_432 = logic_uScriptAct_Delay_uScriptAct_Delay_432.DrivenDelay();
+        if (logic_uScriptAct_Delay_DrivenDelay_432 == true && logic_uScriptAct_Delay_uScriptAct_Delay_432.AfterDelay == true)
+        {
+            Relay_In_433();
+        }
+    }
+
+
+    private void Relay_Loaded_433()
+    {
+    }
+
+
+    private void Relay_In_433()
+    {
+        logic_uScriptAct_LoadLevel_name_433 = local_434_System_String;
+        logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_433.In(logic_uScriptAct_LoadLevel_name_433, logic_uScriptAct_LoadLevel_destroyOtherObjects_433, logic_uScriptAct_LoadLevel_blockUntilLoaded_433);
+    }
+
+
+    private void Relay_In_435()
+    {
+        logic_uScriptAct_Delay_uScriptAct_Delay_435.In(logic_uScriptAct_Delay_Duration_435, logic_uScriptAct_Delay_SingleFrame_435);
+        logic_uScriptAct_Delay_DrivenDelay_435 = true;
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_435.AfterDelay == true)
+        {
+            Relay_In_436();
+        }
+    }
+
+
+    private void Relay_Stop_435()
+    {
+        logic_uScriptAct_Delay_uScriptAct_Delay_435.Stop(logic_uScriptAct_Delay_Duration_435, logic_uScriptAct_Delay_SingleFrame_435);
+        logic_uScriptAct_Delay_DrivenDelay_435 = true;
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_435.AfterDelay == true)
+        {
+            Relay_In_436();
+        }
+    }
+
+
+    private void Relay_DrivenDelay_435()
+    {
+        logic_uScriptAct_Delay_DrivenDelay_435 = logic_uScriptAct_Delay_uScriptAct_Delay_435.DrivenDelay();
+        if (logic_uScriptAct_Delay_DrivenDelay_435 == true && logic_uScriptAct_Delay_uScriptAct_Delay_435.AfterDelay == true)
+        {
+            Relay_In_436();
+        }
+    }
+
+
+    private void Relay_Loaded_436()
+    {
+    }
+
+
+    private void Relay_In_436()
+    {
+        logic_uScriptAct_LoadLevel_name_436 = local_430_System_String;
+        logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_436.In(logic_uScriptAct_LoadLevel_name_436, logic_uScriptAct_LoadLevel_destroyOtherObjects_436, logic_uScriptAct_LoadLevel_blockUntilLoaded_436);
+    }
+
+
+    private void Relay_True_442()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_442.True(out logic_uScriptAct_SetBool_Target_442);
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_438 = logic_uScriptAct_SetBool_Target_442;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_439 = logic_uScriptAct_SetBool_Target_442;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_440 = logic_uScriptAct_SetBool_Target_442;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_441 = logic_uScriptAct_SetBool_Target_442;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_438_Set_Refresh();
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_439_Set_Refresh();
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_440_Set_Refresh();
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_441_Set_Refresh();
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_442.SetFalse == true)
+        {
+            Relay_In_237();
+        }
+    }
+
+
+    private void Relay_False_442()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_442.False(out logic_uScriptAct_SetBool_Target_442);
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_438 = logic_uScriptAct_SetBool_Target_442;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_439 = logic_uScriptAct_SetBool_Target_442;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_440 = logic_uScriptAct_SetBool_Target_442;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_441 = logic_uScriptAct_SetBool_Target_442;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_438_Set_Refresh();
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_439_Set_Refresh();
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_440_Set_Refresh();
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_441_Set_Refresh();
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_442.SetFalse == true)
+        {
+            Relay_In_237();
+        }
+    }
+
+
+    private void Relay_True_445()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_445.True(out logic_uScriptAct_SetBool_Target_445);
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_443 = logic_uScriptAct_SetBool_Target_445;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_444 = logic_uScriptAct_SetBool_Target_445;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_447 = logic_uScriptAct_SetBool_Target_445;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_448 = logic_uScriptAct_SetBool_Target_445;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_443_Set_Refresh();
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_444_Set_Refresh();
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_447_Set_Refresh();
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_448_Set_Refresh();
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_445.SetFalse == true)
+        {
+            Relay_In_262();
+        }
+    }
+
+
+    private void Relay_False_445()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_445.False(out logic_uScriptAct_SetBool_Target_445);
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_443 = logic_uScriptAct_SetBool_Target_445;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_444 = logic_uScriptAct_SetBool_Target_445;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_447 = logic_uScriptAct_SetBool_Target_445;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_448 = logic_uScriptAct_SetBool_Target_445;
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_443_Set_Refresh();
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_444_Set_Refresh();
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_447_Set_Refresh();
+        property_enabled_Detox_ScriptEditor_Parameter_enabled_448_Set_Refresh();
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_445.SetFalse == true)
+        {
+            Relay_In_262();
+        }
+    }
+
+
+    private void Relay_In_449()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> collectGameObjectForDestroy_449 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if (local_450_UnityEngine_GameObject_previous != local_450_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_450_UnityEngine_GameObject_previous = local_450_UnityEngine_GameObject;
+        }
+
+        collectGameObjectForDestroy_449.Add(local_450_UnityEngine_GameObject);
+        logic_uScriptAct_Destroy_Target_449 = collectGameObjectForDestroy_449.ToArray();
+        logic_uScriptAct_Destroy_uScriptAct_Destroy_449.In(logic_uScriptAct_Destroy_Target_449, logic_uScriptAct_Destroy_DelayTime_449);
+        logic_uScriptAct_Destroy_WaitOneTick_449 = true;
+    }
+
+
+    private void Relay_WaitOneTick_449()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> collectGameObjectForDestroy_449 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if (local_450_UnityEngine_GameObject_previous != local_450_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_450_UnityEngine_GameObject_previous = local_450_UnityEngine_GameObject;
+        }
+
+        collectGameObjectForDestroy_449.Add(local_450_UnityEngine_GameObject);
+        logic_uScriptAct_Destroy_Target_449 = collectGameObjectForDestroy_449.ToArray();
+        logic_uScriptAct_Destroy_WaitOneTick_449 = logic_uScriptAct_Destroy_uScriptAct_Destroy_449.WaitOneTick();
+    }
+
+
+    private void Relay_In_452()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> collectGameObjectForDestroy_452 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if (local_451_UnityEngine_GameObject_previous != local_451_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_451_UnityEngine_GameObject_previous = local_451_UnityEngine_GameObject;
+        }
+
+        collectGameObjectForDestroy_452.Add(local_451_UnityEngine_GameObject);
+        logic_uScriptAct_Destroy_Target_452 = collectGameObjectForDestroy_452.ToArray();
+        logic_uScriptAct_Destroy_uScriptAct_Destroy_452.In(logic_uScriptAct_Destroy_Target_452, logic_uScriptAct_Destroy_DelayTime_452);
+        logic_uScriptAct_Destroy_WaitOneTick_452 = true;
+    }
+
+
+    private void Relay_WaitOneTick_452()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> collectGameObjectForDestroy_452 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if (local_451_UnityEngine_GameObject_previous != local_451_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_451_UnityEngine_GameObject_previous = local_451_UnityEngine_GameObject;
+        }
+
+        collectGameObjectForDestroy_452.Add(local_451_UnityEngine_GameObject);
+        logic_uScriptAct_Destroy_Target_452 = collectGameObjectForDestroy_452.ToArray();
+        logic_uScriptAct_Destroy_WaitOneTick_452 = logic_uScriptAct_Destroy_uScriptAct_Destroy_452.WaitOneTick();
+    }
+
+
+    private void Relay_uScriptStart_453()
+    {
+        Relay_In_460();
+    }
+
+
+    private void Relay_uScriptLateStart_453()
+    {
+    }
+
+
+    private void Relay_In_460()
+    {
+        logic_uScriptAct_SetVector2_uScriptAct_SetVector2_460.In(logic_uScriptAct_SetVector2_Value_460, out logic_uScriptAct_SetVector2_TargetVector2_460);
+        property_relativeOffset_Detox_ScriptEditor_Parameter_relativeOffset_457 = logic_uScriptAct_SetVector2_TargetVector2_460;
+        property_relativeOffset_Detox_ScriptEditor_Parameter_relativeOffset_457_Set_Refresh();
+        if (logic_uScriptAct_SetVector2_uScriptAct_SetVector2_460.Out == true)
+        {
+            Relay_In_461();
+        }
+    }
+
+
+    private void Relay_In_461()
+    {
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_461.In(logic_uScriptAct_SetVector3_Value_461, out logic_uScriptAct_SetVector3_TargetVector3_461);
+        property_size_Detox_ScriptEditor_Parameter_size_454 = logic_uScriptAct_SetVector3_TargetVector3_461;
+        property_size_Detox_ScriptEditor_Parameter_size_454_Set_Refresh();
+        if (logic_uScriptAct_SetVector3_uScriptAct_SetVector3_461.Out == true)
+        {
+            Relay_In_463();
+        }
+    }
+
+
+    private void Relay_In_463()
+    {
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_463.In(logic_uScriptAct_SetVector3_Value_463, out logic_uScriptAct_SetVector3_TargetVector3_463);
+        property_center_Detox_ScriptEditor_Parameter_center_458 = logic_uScriptAct_SetVector3_TargetVector3_463;
+        property_center_Detox_ScriptEditor_Parameter_center_458_Set_Refresh();
+        if (logic_uScriptAct_SetVector3_uScriptAct_SetVector3_463.Out == true)
+        {
+            Relay_In_464();
+        }
+    }
+
+
+    private void Relay_In_464()
+    {
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_464.In(logic_uScriptAct_SetInt_Value_464, out logic_uScriptAct_SetInt_Target_464);
+        property_height_Detox_ScriptEditor_Parameter_height_455 = logic_uScriptAct_SetInt_Target_464;
+        property_width_Detox_ScriptEditor_Parameter_width_456 = logic_uScriptAct_SetInt_Target_464;
+        property_height_Detox_ScriptEditor_Parameter_height_455_Set_Refresh();
+        property_width_Detox_ScriptEditor_Parameter_width_456_Set_Refresh();
+    }
 }

@@ -1,11 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Detox.Logic;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class UIGame : uScriptLogic
 {
    private void Relay_False_196()

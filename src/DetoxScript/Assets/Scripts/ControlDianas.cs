@@ -74,7 +74,7 @@ public class ControlDianas : uScriptLogic
     float logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_12 = (float)0f;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_12 = (bool)false;
     int logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_12 = (int)-1;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_12 = uScript_Lerper.LoopType.none;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_12 = uScript_Lerper.LoopType.None;
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_12;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_12 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_12 = true;
@@ -88,7 +88,7 @@ public class ControlDianas : uScriptLogic
     float logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_21 = (float)0f;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_21 = (bool)false;
     int logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_21 = (int)-1;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_21 = uScript_Lerper.LoopType.none;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_21 = uScript_Lerper.LoopType.None;
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_21;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_21 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_21 = true;
@@ -119,7 +119,7 @@ public class ControlDianas : uScriptLogic
     float logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_34 = (float)0f;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_34 = (bool)false;
     int logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_34 = (int)-1;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_34 = uScript_Lerper.LoopType.none;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_34 = uScript_Lerper.LoopType.None;
     Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_34;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Started_34 = true;
     bool logic_uScriptAct_InterpolateVector3LinearSmooth_Stopped_34 = true;

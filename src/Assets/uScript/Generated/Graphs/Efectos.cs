@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using uScriptAct; // User defined Types
 
 
 [UnityEngine.AddComponentMenu("uScript/Graphs/Efectos")]

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
-[FriendlyName("Untitled")]
-[NodePath("Graphs")]
 public partial class UIGame : uScriptLogic
 {
    private void Relay_Play_37()
@@ -70,9 +67,9 @@ public partial class UIGame : uScriptLogic
          local_18_UnityEngine_GameObject_previous = local_18_UnityEngine_GameObject;
       }
       local_GameObject_List.Add(local_18_UnityEngine_GameObject as GameObject);
-      logic_rensalioApp_SetActive_Target_41 = local_GameObject_List.ToArray();
-      logic_rensalioApp_SetActive_rensalioApp_SetActive_41.Active(logic_rensalioApp_SetActive_Target_41, logic_rensalioApp_SetActive_ApplyToChildren_41);
-      bool local_281_System_Boolean = (bool)logic_rensalioApp_SetActive_rensalioApp_SetActive_41.Out;
+      logic_veldaNo_SetActive_Target_41 = local_GameObject_List.ToArray();
+      logic_veldaNo_SetActive_veldaNo_SetActive_41.Active(logic_veldaNo_SetActive_Target_41, logic_veldaNo_SetActive_ApplyToChildren_41);
+      bool local_281_System_Boolean = (bool)logic_veldaNo_SetActive_veldaNo_SetActive_41.Out;
       if (local_281_System_Boolean == true)
       {
          Relay_True_281();
@@ -87,9 +84,9 @@ public partial class UIGame : uScriptLogic
          local_18_UnityEngine_GameObject_previous = local_18_UnityEngine_GameObject;
       }
       local_GameObject_List.Add(local_18_UnityEngine_GameObject as GameObject);
-      logic_rensalioApp_SetActive_Target_41 = local_GameObject_List.ToArray();
-      logic_rensalioApp_SetActive_rensalioApp_SetActive_41.Inactive(logic_rensalioApp_SetActive_Target_41, logic_rensalioApp_SetActive_ApplyToChildren_41);
-      bool local_281_System_Boolean = (bool)logic_rensalioApp_SetActive_rensalioApp_SetActive_41.Out;
+      logic_veldaNo_SetActive_Target_41 = local_GameObject_List.ToArray();
+      logic_veldaNo_SetActive_veldaNo_SetActive_41.Inactive(logic_veldaNo_SetActive_Target_41, logic_veldaNo_SetActive_ApplyToChildren_41);
+      bool local_281_System_Boolean = (bool)logic_veldaNo_SetActive_veldaNo_SetActive_41.Out;
       if (local_281_System_Boolean == true)
       {
          Relay_True_281();
@@ -370,8 +367,8 @@ public partial class UIGame : uScriptLogic
          local_371_UnityEngine_GameObject_previous = local_371_UnityEngine_GameObject;
       }
       local_GameObject_List.Add(local_371_UnityEngine_GameObject as GameObject);
-      logic_rensalioApp_SetActive_Target_53 = local_GameObject_List.ToArray();
-      logic_rensalioApp_SetActive_rensalioApp_SetActive_53.Active(logic_rensalioApp_SetActive_Target_53, logic_rensalioApp_SetActive_ApplyToChildren_53);
+      logic_veldaNo_SetActive_Target_53 = local_GameObject_List.ToArray();
+      logic_veldaNo_SetActive_veldaNo_SetActive_53.Active(logic_veldaNo_SetActive_Target_53, logic_veldaNo_SetActive_ApplyToChildren_53);
    }
    
    private void Relay_Inactive_53()
@@ -402,8 +399,8 @@ public partial class UIGame : uScriptLogic
          local_371_UnityEngine_GameObject_previous = local_371_UnityEngine_GameObject;
       }
       local_GameObject_List.Add(local_371_UnityEngine_GameObject as GameObject);
-      logic_rensalioApp_SetActive_Target_53 = local_GameObject_List.ToArray();
-      logic_rensalioApp_SetActive_rensalioApp_SetActive_53.Inactive(logic_rensalioApp_SetActive_Target_53, logic_rensalioApp_SetActive_ApplyToChildren_53);
+      logic_veldaNo_SetActive_Target_53 = local_GameObject_List.ToArray();
+      logic_veldaNo_SetActive_veldaNo_SetActive_53.Inactive(logic_veldaNo_SetActive_Target_53, logic_veldaNo_SetActive_ApplyToChildren_53);
    }
    
    private void Relay_SendCustomEvent_54()

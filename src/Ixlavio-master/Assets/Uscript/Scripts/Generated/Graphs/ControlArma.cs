@@ -199,6 +199,9 @@ public class ControlArma : uScriptLogic
       bool logic_uScriptCon_CompareString_Different_78 = true;
       GameObject event_UnityEngine_GameObject_Instance_21 = default(GameObject);
       GameObject event_UnityEngine_GameObject_Instance_70 = default(GameObject);
+      GameObject event_UnityEngine_GameObject_Instance_77 = default(GameObject);
+      string event_UnityEngine_GameObject_EventName_77 = string.Empty;
+      GameObject event_UnityEngine_GameObject_Sender_77 = default(GameObject);
       RigidbodyConstraints property_constraints_Detox_ScriptEditor_Parameter_constraints_58 = default(RigidbodyConstraints);
       bool property_useGravity_Detox_ScriptEditor_Parameter_useGravity_60 = false;
       bool property_ObjetoCogido_Detox_ScriptEditor_Parameter_ObjetoCogido_83 = false;
@@ -675,6 +678,17 @@ public class ControlArma : uScriptLogic
                         }
                   }
             }
+            if (event_UnityEngine_GameObject_Instance_77 == null || !m_RegisteredForEvents) {
+                  event_UnityEngine_GameObject_Instance_77 = uScript_MasterComponent.LatestMaster;
+                  if (event_UnityEngine_GameObject_Instance_77 != null) {
+                        uScript_CustomEvent nodeInstance = event_UnityEngine_GameObject_Instance_77.GetComponent<uScript_CustomEvent>();
+                        if (nodeInstance == null)
+                              nodeInstance = event_UnityEngine_GameObject_Instance_77.AddComponent<uScript_CustomEvent>();
+                        if (nodeInstance != null) {
+                              nodeInstance.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_77);
+                        }
+                  }
+            }
       }
 
       void UnregisterEventListeners()
@@ -699,6 +713,12 @@ public class ControlArma : uScriptLogic
                   if (null != nodeInstance) {
                         nodeInstance.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_70);
                         nodeInstance.uScriptLateStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_70);
+                  }
+            }
+            if (null != event_UnityEngine_GameObject_Instance_77) {
+                  uScript_CustomEvent nodeInstance = event_UnityEngine_GameObject_Instance_77.GetComponent<uScript_CustomEvent>();
+                  if (null != nodeInstance) {
+                        nodeInstance.OnCustomEvent -= new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_77);
                   }
             }
       }
@@ -760,6 +780,13 @@ public class ControlArma : uScriptLogic
       void Instance_uScriptLateStart_70(object o, System.EventArgs e)
       {
             Relay_uScriptLateStart_70();
+      }
+
+      void Instance_OnCustomEvent_77(object o, uScript_CustomEvent.CustomEventBoolArgs e)
+      {
+            event_UnityEngine_GameObject_Sender_77 = e.Sender;
+            event_UnityEngine_GameObject_EventName_77 = e.EventName;
+            Relay_OnCustomEvent_77();
       }
 
       void Relay_OnUpdate_0()
@@ -1170,6 +1197,12 @@ public class ControlArma : uScriptLogic
 
       void Relay_uScriptLateStart_70()
       {
+      }
+
+      void Relay_OnCustomEvent_77()
+      {
+            local_80_System_String = event_UnityEngine_GameObject_EventName_77;
+            Relay_In_78();
       }
 
       void Relay_In_78()

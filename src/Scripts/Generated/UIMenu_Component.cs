@@ -1,0 +1,53 @@
+using System;
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/UIMenu")]
+public class UIMenu_Component : uScriptCode
+{
+	public UIMenu ExposedVariables = new UIMenu();
+
+	//Exposed Members
+
+
+	//Event Function Entry Points
+	void Awake()
+	{
+		this.useGUILayout = false;
+		ExposedVariables.Awake();
+		ExposedVariables.SetParent(this.gameObject);
+		
+		if (uScript_MasterComponent.Version != "1.CMR")
+		{
+			uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime "+uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+			this.ExposedVariables = null;
+			Debug.Break();
+		}
+	}
+	
+	void Start()
+	{
+		ExposedVariables.Start();
+	}
+	
+	void OnEnable()
+	{
+		ExposedVariables.OnEnable();
+	}
+	
+	void OnDisable()
+	{
+		ExposedVariables.OnDisable();
+	}
+	
+	void Update()
+	{
+		ExposedVariables.Update();
+	}
+	
+	void OnDestroy()
+	{
+		ExposedVariables.OnDestroy();
+	}
+	
+	
+}

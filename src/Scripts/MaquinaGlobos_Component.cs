@@ -1,0 +1,73 @@
+using System;
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/MaquinaGlobos")]
+public class MaquinaGlobos_Component : uScriptCode
+{
+	public MaquinaGlobos ExposedVariables = new MaquinaGlobos();
+
+	//Exposed Members
+    public System.Int32 ObjetosDestruidos    
+    { 
+        get {
+            return ExposedVariables.ObjetosDestruidos;
+        }
+        set {
+            ExposedVariables.ObjetosDestruidos = value;
+        }
+    }
+
+    public System.Single TiempoInflado    
+    { 
+        get {
+            return ExposedVariables.TiempoInflado;
+        }
+        set {
+            ExposedVariables.TiempoInflado = value;
+        }
+    }
+
+
+
+	//Event Function Entry Points
+	void Awake()
+	{
+		this.useGUILayout = false;
+		ExposedVariables.Awake();
+		ExposedVariables.SetParent(this.gameObject);
+		
+		if (uScript_MasterComponent.Version != "1.CMR")
+		{
+			uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime "+uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+			this.ExposedVariables = null;
+			Debug.Break();
+		}
+	}
+	
+	void Start()
+	{
+		ExposedVariables.Start();
+	}
+	
+	void OnEnable()
+	{
+		ExposedVariables.OnEnable();
+	}
+	
+	void OnDisable()
+	{
+		ExposedVariables.OnDisable();
+	}
+	
+	void Update()
+	{
+		ExposedVariables.Update();
+	}
+	
+	void OnDestroy()
+	{
+		ExposedVariables.OnDestroy();
+	}
+	
+	
+}

@@ -1,0 +1,14 @@
+// Replacement of the NGUI UI add-on: TweenAlpha, which fades the alpha of the widget on its object from `from` to `to`.
+using UnityEngine;
+
+public class TweenAlpha : UITweener
+{
+    public float from = 1f;
+    public float to = 1f;
+
+    protected override void Apply(float factor)
+    {
+        UIWidget widget = GetComponent<UIWidget>();
+        if (widget != null) widget.alpha = Mathf.Lerp(from, to, factor);
+    }
+}

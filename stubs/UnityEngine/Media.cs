@@ -1,0 +1,301 @@
+// Stand-in of the Unity engine (a host that can't be had here): audio, particles, renderers, materials, textures, sprites and WWW.
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading.Tasks;
+
+namespace UnityEngine
+{
+    public sealed class AudioClip : Object
+    {
+        public float length { get; private set; }
+        public int samples { get; private set; }
+        public int channels { get; private set; }
+        public int frequency { get; private set; }
+        public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
+        {
+            return new AudioClip { name = name, samples = lengthSamples, channels = channels, frequency = frequency, length = (float)lengthSamples / frequency };
+        }
+    }
+
+    // Plays for its clip's length of game time (for ever when looping).
+    public class AudioSource : Behaviour
+    {
+        public AudioClip clip;
+        public float volume = 1f;
+        public float pitch = 1f;
+        public bool loop;
+        public bool mute;
+        public bool playOnAwake = true;
+        [NonSerialized] bool playing;
+        [NonSerialized] float startedAt;
+
+        public bool isPlaying
+        {
+            get { return playing && clip != null && (loop || Time.time - startedAt < clip.length / Mathf.Max(pitch, 1e-5f)); }
+        }
+        public float time { get { return isPlaying ? Time.time - startedAt : 0f; } set { startedAt = Time.time - value; } }
+        public void Play() { playing = true; startedAt = Time.time; }
+        public void Play(ulong delay) { Play(); }
+        public void Stop() { playing = false; }
+        public void Pause() { playing = false; }
+        public void PlayOneShot(AudioClip clip) { }
+        public void PlayOneShot(AudioClip clip, float volumeScale) { }
+        public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { }
+        internal override void EngineAwake() { if (playOnAwake && clip != null) Play(); }
+    }
+
+    public class AudioListener : Behaviour
+    {
+        public static float volume = 1f;
+        public static bool pause;
+    }
+
+    // Plays for its duration (for ever when looping); Emit counts the particles let out.
+    public class ParticleSystem : Component
+    {
+        public float duration = 5f;
+        public bool loop = true;
+        public bool playOnAwake = true;
+        public float startSpeed = 5f, startSize = 1f, startLifetime = 5f, emissionRate = 10f;
+        public Color startColor = Color.white;
+        public bool enableEmission = true;
+        [NonSerialized] bool playing;
+        [NonSerialized] float startedAt;
+        [NonSerialized] int count;
+
+        public bool isPlaying { get { return playing && (loop || Time.time - startedAt < duration); } }
+        public bool isStopped { get { return !isPlaying; } }
+        public int particleCount { get { return count; } }
+        public void Play() { Play(true); }
+        public void Play(bool withChildren)
+        {
+            playing = true;
+            startedAt = Time.time;
+            if (withChildren) foreach (ParticleSystem p in GetComponentsInChildren<ParticleSystem>()) if (p != this) p.Play(false);
+        }
+        public void Stop() { Stop(true); }
+        public void Stop(bool withChildren)
+        {
+            playing = false;
+            if (withChildren) foreach (ParticleSystem p in GetComponentsInChildren<ParticleSystem>()) if (p != this) p.Stop(false);
+        }
+        public void Pause() { playing = false; }
+        public void Clear() { count = 0; }
+        public void Emit(int count) { this.count += count; }
+        public bool IsAlive() { return isPlaying; }
+        internal override void EngineAwake() { if (playOnAwake) Play(); }
+    }
+
+    public class Shader : Object
+    {
+        public static Shader Find(string name) { return new Shader { name = name }; }
+    }
+
+    public class Material : Object
+    {
+        public Shader shader;
+        public Color color = Color.white;
+        public Texture mainTexture;
+        public Vector2 mainTextureOffset, mainTextureScale = Vector2.one;
+        Dictionary<string, object> properties = new Dictionary<string, object>();
+        public Material(Shader shader) { this.shader = shader; }
+        public Material(Material source) { name = source.name; shader = source.shader; color = source.color; mainTexture = source.mainTexture; properties = new Dictionary<string, object>(source.properties); }
+        Material() { }
+        public void SetColor(string name, Color value) { if (name == "_Color") color = value; else properties[name] = value; }
+        public Color GetColor(string name) { object v; return name == "_Color" ? color : properties.TryGetValue(name, out v) ? (Color)v : Color.clear; }
+        public void SetFloat(string name, float value) { properties[name] = value; }
+        public float GetFloat(string name) { object v; return properties.TryGetValue(name, out v) ? (float)v : 0f; }
+        public void SetTexture(string name, Texture value) { if (name == "_MainTex") mainTexture = value; else properties[name] = value; }
+        public Texture GetTexture(string name) { object v; return name == "_MainTex" ? mainTexture : properties.TryGetValue(name, out v) ? (Texture)v : null; }
+        public bool HasProperty(string name) { return name == "_Color" || name == "_MainTex" || properties.ContainsKey(name); }
+    }
+
+    // material / materials hand out the renderer's own copies (made on first use), as in Unity; shared* the originals.
+    public class Renderer : Component
+    {
+        bool enabledValue = true;
+        public bool enabled { get { return enabledValue; } set { enabledValue = value; } }
+        public Material[] sharedMaterials = new Material[0];
+        [NonSerialized] bool instanced;
+        public bool isVisible { get { return enabledValue && gameObject.activeInHierarchy; } }
+        public bool castShadows, receiveShadows;
+        public Bounds bounds { get { return new Bounds(transform.position, transform.lossyScale); } }
+        public Material sharedMaterial
+        {
+            get { return sharedMaterials.Length > 0 ? sharedMaterials[0] : null; }
+            set { if (sharedMaterials.Length == 0) sharedMaterials = new Material[1]; sharedMaterials[0] = value; instanced = false; }
+        }
+        public Material material
+        {
+            get { return materials.Length > 0 ? materials[0] : null; }
+            set { if (sharedMaterials.Length == 0) sharedMaterials = new Material[1]; sharedMaterials[0] = value; }
+        }
+        public Material[] materials
+        {
+            get
+            {
+                if (!instanced)
+                {
+                    for (int i = 0; i < sharedMaterials.Length; i++)
+                        if (sharedMaterials[i] != null) sharedMaterials[i] = new Material(sharedMaterials[i]) { name = sharedMaterials[i].name + " (Instance)" };
+                    instanced = true;
+                }
+                return (Material[])sharedMaterials.Clone();
+            }
+            set { sharedMaterials = (Material[])value.Clone(); instanced = true; }
+        }
+    }
+    public class MeshRenderer : Renderer { }
+    public class SkinnedMeshRenderer : Renderer { }
+    public class LineRenderer : Renderer { }
+    public class TrailRenderer : Renderer { }
+    public class SpriteRenderer : Renderer
+    {
+        public Sprite sprite;
+        public Color color = Color.white;
+    }
+
+    public class Light : Behaviour
+    {
+        public Color color = Color.white;
+        public float intensity = 1f;
+        public float range = 10f;
+    }
+
+    public class Texture : Object
+    {
+        public virtual int width { get; set; }
+        public virtual int height { get; set; }
+    }
+
+    public enum TextureFormat { Alpha8 = 1, ARGB4444 = 2, RGB24 = 3, RGBA32 = 4, ARGB32 = 5 }
+
+    // Size and bytes only: LoadImage reads the size from a PNG or JPEG header.
+    public class Texture2D : Texture
+    {
+        [NonSerialized] byte[] data;
+        public Texture2D(int width, int height) { this.width = width; this.height = height; }
+        public Texture2D(int width, int height, TextureFormat format, bool mipmap) : this(width, height) { }
+        public bool LoadImage(byte[] bytes)
+        {
+            int w, h;
+            if (!ImageSize(bytes, out w, out h)) return false;
+            data = bytes;
+            width = w;
+            height = h;
+            return true;
+        }
+        public byte[] EncodeToPNG() { return data; }
+        public void Apply() { }
+        public void SetPixel(int x, int y, Color color) { }
+        public Color GetPixel(int x, int y) { return Color.white; }
+
+        internal static bool ImageSize(byte[] b, out int w, out int h)
+        {
+            w = h = 0;
+            if (b == null || b.Length < 24) return false;
+            if (b[0] == 0x89 && b[1] == 'P' && b[2] == 'N' && b[3] == 'G')
+            {
+                w = b[16] << 24 | b[17] << 16 | b[18] << 8 | b[19];
+                h = b[20] << 24 | b[21] << 16 | b[22] << 8 | b[23];
+                return true;
+            }
+            if (b[0] == 0xFF && b[1] == 0xD8)
+            {
+                int i = 2;
+                while (i + 9 < b.Length)
+                {
+                    if (b[i] != 0xFF) return false;
+                    int marker = b[i + 1], len = b[i + 2] << 8 | b[i + 3];
+                    if (marker >= 0xC0 && marker <= 0xCF && marker != 0xC4 && marker != 0xC8 && marker != 0xCC)
+                    {
+                        h = b[i + 5] << 8 | b[i + 6];
+                        w = b[i + 7] << 8 | b[i + 8];
+                        return true;
+                    }
+                    i += 2 + len;
+                }
+            }
+            return false;
+        }
+    }
+
+    public class Sprite : Object
+    {
+        public Texture2D texture { get; private set; }
+        public Rect rect { get; private set; }
+        public Vector2 pivot { get; private set; }
+        public float pixelsPerUnit { get; private set; }
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) { return Create(texture, rect, pivot, 100f); }
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
+        {
+            return new Sprite { texture = texture, rect = rect, pivot = pivot, pixelsPerUnit = pixelsPerUnit, name = texture != null ? texture.name : "" };
+        }
+    }
+
+    public class WWWForm
+    {
+        internal List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
+        public void AddField(string fieldName, string value) { fields.Add(new KeyValuePair<string, string>(fieldName, value)); }
+        public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
+    }
+
+    // Fetches over HTTP in the background; what came back shows from the next frame the host steps.
+    public class WWW : IDisposable
+    {
+        static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(20) };
+        static readonly List<WWW> pending = new List<WWW>();
+        readonly Task<HttpResponseMessage> task;
+        byte[] data;
+        public string url { get; private set; }
+        public bool isDone { get; private set; }
+        public string error { get; private set; }
+        public float progress { get { return isDone ? 1f : 0f; } }
+        public byte[] bytes { get { return data ?? new byte[0]; } }
+        public string text { get { return data == null ? "" : System.Text.Encoding.UTF8.GetString(data); } }
+        public Texture2D texture
+        {
+            get
+            {
+                var t = new Texture2D(2, 2);
+                if (data != null) t.LoadImage(data);
+                return t;
+            }
+        }
+
+        public WWW(string url)
+        {
+            this.url = url;
+            task = client.GetAsync(url);
+            pending.Add(this);
+        }
+        public WWW(string url, WWWForm form)
+        {
+            this.url = url;
+            task = client.PostAsync(url, new FormUrlEncodedContent(form.fields));
+            pending.Add(this);
+        }
+        public void Dispose() { pending.Remove(this); }
+
+        // Each frame waits for the fetches begun before it, so that a run does not hang on the clock.
+        internal static void Complete()
+        {
+            foreach (WWW w in pending.ToArray())
+            {
+                try
+                {
+                    HttpResponseMessage r = w.task.GetAwaiter().GetResult();
+                    w.data = r.Content.ReadAsByteArrayAsync().GetAwaiter().GetResult();
+                    if (!r.IsSuccessStatusCode) w.error = (int)r.StatusCode + " " + r.ReasonPhrase;
+                }
+                catch (Exception e)
+                {
+                    w.error = e.GetBaseException().Message;
+                }
+                w.isDone = true;
+                pending.Remove(w);
+            }
+        }
+    }
+}

@@ -1,0 +1,582 @@
+// Stand-in of the Unity engine (a host that can't be had here): plain physics (bodies, box and sphere colliders, rays, contacts, joints).
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public enum ForceMode { Force = 0, Impulse = 1, VelocityChange = 2, Acceleration = 5 }
+
+    [Flags]
+    public enum RigidbodyConstraints
+    {
+        None = 0, FreezePositionX = 2, FreezePositionY = 4, FreezePositionZ = 8,
+        FreezeRotationX = 16, FreezeRotationY = 32, FreezeRotationZ = 64,
+        FreezePosition = 14, FreezeRotation = 112, FreezeAll = 126
+    }
+
+    public class Rigidbody : Component
+    {
+        public Vector3 velocity { get; set; }
+        public Vector3 angularVelocity { get; set; }
+        public float mass { get; set; } = 1f;
+        public float drag { get; set; }
+        public float angularDrag { get; set; } = 0.05f;
+        public bool useGravity { get; set; } = true;
+        public bool isKinematic { get; set; }
+        public bool detectCollisions { get; set; } = true;
+        public float maxAngularVelocity { get; set; } = 7f;
+        public RigidbodyConstraints constraints { get; set; }
+        public Vector3 centerOfMass { get; set; }
+        public bool freezeRotation
+        {
+            get { return (constraints & RigidbodyConstraints.FreezeRotation) == RigidbodyConstraints.FreezeRotation; }
+            set { constraints = value ? constraints | RigidbodyConstraints.FreezeRotation : constraints & ~RigidbodyConstraints.FreezeRotation; }
+        }
+        public Vector3 worldCenterOfMass { get { return transform.TransformPoint(centerOfMass); } }
+        public Vector3 position { get { return transform.position; } set { transform.position = value; } }
+        public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
+
+        // Forces wait for the next fixed step (per unit of time); impulses change the velocity at once.
+        internal Vector3 pendingAcceleration, pendingAngular;
+
+        public void MovePosition(Vector3 position) { transform.position = position; }
+        public void MoveRotation(Quaternion rot) { transform.rotation = rot; }
+        public void Sleep() { }
+        public void WakeUp() { }
+        public bool IsSleeping() { return false; }
+
+        public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
+        public void AddForce(Vector3 force, ForceMode mode)
+        {
+            if (isKinematic) return;
+            switch (mode)
+            {
+                case ForceMode.Force: pendingAcceleration += force / mass; break;
+                case ForceMode.Acceleration: pendingAcceleration += force; break;
+                case ForceMode.Impulse: velocity += force / mass; break;
+                case ForceMode.VelocityChange: velocity += force; break;
+            }
+        }
+        public void AddForce(float x, float y, float z) { AddForce(new Vector3(x, y, z), ForceMode.Force); }
+        public void AddForce(float x, float y, float z, ForceMode mode) { AddForce(new Vector3(x, y, z), mode); }
+        public void AddRelativeForce(Vector3 force) { AddForce(transform.TransformDirection(force), ForceMode.Force); }
+        public void AddRelativeForce(Vector3 force, ForceMode mode) { AddForce(transform.TransformDirection(force), mode); }
+
+        // Turning: the body is taken as a solid of unit size, so a torque over its mass is its angular acceleration.
+        public void AddTorque(Vector3 torque) { AddTorque(torque, ForceMode.Force); }
+        public void AddTorque(Vector3 torque, ForceMode mode)
+        {
+            if (isKinematic) return;
+            switch (mode)
+            {
+                case ForceMode.Force: pendingAngular += torque / mass; break;
+                case ForceMode.Acceleration: pendingAngular += torque; break;
+                case ForceMode.Impulse: angularVelocity += torque / mass; break;
+                case ForceMode.VelocityChange: angularVelocity += torque; break;
+            }
+        }
+        public void AddRelativeTorque(Vector3 torque) { AddTorque(transform.TransformDirection(torque), ForceMode.Force); }
+        public void AddRelativeTorque(Vector3 torque, ForceMode mode) { AddTorque(transform.TransformDirection(torque), mode); }
+        public void AddForceAtPosition(Vector3 force, Vector3 position) { AddForceAtPosition(force, position, ForceMode.Force); }
+        public void AddForceAtPosition(Vector3 force, Vector3 position, ForceMode mode)
+        {
+            AddForce(force, mode);
+            AddTorque(Vector3.Cross(position - worldCenterOfMass, force), mode);
+        }
+        // The force falls off linearly to nothing at radius (radius 0: no fall-off); upwardsModifier lowers the centre.
+        public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius) { AddExplosionForce(explosionForce, explosionPosition, explosionRadius, 0f, ForceMode.Force); }
+        public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius, float upwardsModifier) { AddExplosionForce(explosionForce, explosionPosition, explosionRadius, upwardsModifier, ForceMode.Force); }
+        public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius, float upwardsModifier, ForceMode mode)
+        {
+            Vector3 centre = explosionPosition - Vector3.up * upwardsModifier;
+            Vector3 d = worldCenterOfMass - centre;
+            float dist = d.magnitude;
+            if (explosionRadius > 0 && dist > explosionRadius) return;
+            float f = explosionRadius > 0 ? explosionForce * (1f - dist / explosionRadius) : explosionForce;
+            AddForce((dist < 1e-5f ? Vector3.up : d / dist) * f, mode);
+        }
+        public Vector3 GetPointVelocity(Vector3 worldPoint) { return velocity + Vector3.Cross(angularVelocity, worldPoint - worldCenterOfMass); }
+    }
+
+    public class Collider : Component
+    {
+        bool enabledValue = true;
+        public bool enabled { get { return enabledValue; } set { enabledValue = value; } }
+        public bool isTrigger;
+        public Rigidbody attachedRigidbody { get { return GetComponentInParent<Rigidbody>(); } }
+        internal bool Live { get { return enabledValue && !destroyed && gameObjectValue != null && gameObjectValue.activeInHierarchy; } }
+        public virtual Bounds bounds { get { return new Bounds(transform.position, Vector3.zero); } }
+        internal virtual Vector3 Centre { get { return transform.position; } }
+        // The point of the shape nearest to p (p itself when inside).
+        public virtual Vector3 ClosestPoint(Vector3 p) { return Centre; }
+        internal virtual bool Cast(Ray ray, float maxDistance, out RaycastHit hit) { hit = new RaycastHit(); return false; }
+        public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) { return Cast(ray, maxDistance, out hitInfo) ; }
+    }
+
+    public class BoxCollider : Collider
+    {
+        public Vector3 center;
+        public Vector3 size = Vector3.one;
+        internal override Vector3 Centre { get { return transform.TransformPoint(center); } }
+        internal Vector3 HalfExtents { get { Vector3 s = Vector3.Scale(size, transform.lossyScale) * 0.5f; return new Vector3(Mathf.Abs(s.x), Mathf.Abs(s.y), Mathf.Abs(s.z)); } }
+        public override Bounds bounds
+        {
+            get
+            {
+                Quaternion r = transform.rotation;
+                Vector3 h = HalfExtents, e = Vector3.zero;
+                Vector3[] axes = { r * Vector3.right * h.x, r * Vector3.up * h.y, r * Vector3.forward * h.z };
+                foreach (Vector3 a in axes) e += new Vector3(Mathf.Abs(a.x), Mathf.Abs(a.y), Mathf.Abs(a.z));
+                return new Bounds(Centre, e * 2f);
+            }
+        }
+        public override Vector3 ClosestPoint(Vector3 p)
+        {
+            Vector3 l = transform.InverseTransformPoint(p), min = center - size * 0.5f, max = center + size * 0.5f;
+            return transform.TransformPoint(Vector3.Max(Vector3.Min(l, Vector3.Max(min, max)), Vector3.Min(min, max)));
+        }
+        // The ray in the box's own space (scale included, so distances stay those of the world).
+        internal override bool Cast(Ray ray, float maxDistance, out RaycastHit hit)
+        {
+            hit = new RaycastHit();
+            Vector3 o = transform.InverseTransformPoint(ray.origin), d = transform.InverseTransformVector(ray.direction);
+            Vector3 min = center - size * 0.5f, max = center + size * 0.5f;
+            float tmin = float.NegativeInfinity, tmax = float.PositiveInfinity;
+            int axis = 0;
+            for (int i = 0; i < 3; i++)
+            {
+                if (Mathf.Abs(d[i]) < 1e-9f)
+                {
+                    if (o[i] < min[i] || o[i] > max[i]) return false;
+                    continue;
+                }
+                float t1 = (min[i] - o[i]) / d[i], t2 = (max[i] - o[i]) / d[i];
+                if (t1 > t2) { float s = t1; t1 = t2; t2 = s; }
+                if (t1 > tmin) { tmin = t1; axis = i; }
+                if (t2 < tmax) tmax = t2;
+            }
+            if (tmin > tmax || tmin < 0 || tmin > maxDistance) return false;
+            Vector3 n = Vector3.zero;
+            n[axis] = d[axis] > 0 ? -1f : 1f;
+            Vector3 ls = transform.lossyScale;
+            n[axis] /= ls[axis] == 0 ? 1f : ls[axis];
+            hit = new RaycastHit { point = ray.GetPoint(tmin), normal = (transform.rotation * n).normalized, distance = tmin, colliderValue = this };
+            return true;
+        }
+    }
+
+    public class SphereCollider : Collider
+    {
+        public Vector3 center;
+        public float radius = 0.5f;
+        internal override Vector3 Centre { get { return transform.TransformPoint(center); } }
+        internal float WorldRadius { get { Vector3 s = transform.lossyScale; return radius * Mathf.Max(Mathf.Abs(s.x), Mathf.Abs(s.y), Mathf.Abs(s.z)); } }
+        public override Bounds bounds { get { return new Bounds(Centre, Vector3.one * WorldRadius * 2f); } }
+        public override Vector3 ClosestPoint(Vector3 p)
+        {
+            Vector3 c = Centre, d = p - c;
+            return d.magnitude <= WorldRadius ? p : c + d.normalized * WorldRadius;
+        }
+        internal override bool Cast(Ray ray, float maxDistance, out RaycastHit hit)
+        {
+            hit = new RaycastHit();
+            Vector3 c = Centre, oc = ray.origin - c;
+            float r = WorldRadius, b = Vector3.Dot(oc, ray.direction), cc = oc.sqrMagnitude - r * r;
+            if (cc <= 0) return false;
+            float disc = b * b - cc;
+            if (disc < 0) return false;
+            float t = -b - Mathf.Sqrt(disc);
+            if (t < 0 || t > maxDistance) return false;
+            Vector3 p = ray.GetPoint(t);
+            hit = new RaycastHit { point = p, normal = (p - c).normalized, distance = t, colliderValue = this };
+            return true;
+        }
+    }
+
+    public struct RaycastHit
+    {
+        internal Collider colliderValue;
+        public Vector3 point { get; set; }
+        public Vector3 normal { get; set; }
+        public float distance { get; set; }
+        public Collider collider { get { return colliderValue; } }
+        public Transform transform { get { return colliderValue == null ? null : colliderValue.transform; } }
+        public Rigidbody rigidbody { get { return colliderValue == null ? null : colliderValue.attachedRigidbody; } }
+    }
+
+    public struct ContactPoint
+    {
+        public Vector3 point { get; internal set; }
+        public Vector3 normal { get; internal set; }
+        public Collider thisCollider { get; internal set; }
+        public Collider otherCollider { get; internal set; }
+    }
+
+    public class Collision
+    {
+        public Collider collider { get; internal set; }
+        public Rigidbody rigidbody { get { return collider.attachedRigidbody; } }
+        public GameObject gameObject { get { Rigidbody r = rigidbody; return r != null ? r.gameObject : collider.gameObject; } }
+        public Transform transform { get { return gameObject.transform; } }
+        public Vector3 relativeVelocity { get; internal set; }
+        public ContactPoint[] contacts { get; internal set; }
+    }
+
+    public struct LayerMask
+    {
+        static string[] names = { "Default", "TransparentFX", "Ignore Raycast", null, "Water", "UI" };
+        static readonly List<string> layers = new List<string>(names);
+        int mask;
+        public int value { get { return mask; } set { mask = value; } }
+        public static implicit operator int(LayerMask m) { return m.mask; }
+        public static implicit operator LayerMask(int i) { return new LayerMask { mask = i }; }
+        // A name never seen takes the next free user layer (8 on), so that names given by a scene stay consistent.
+        public static int NameToLayer(string layerName)
+        {
+            int i = layers.IndexOf(layerName);
+            if (i >= 0) return i;
+            while (layers.Count < 8) layers.Add(null);
+            if (layers.Count >= 32) return -1;
+            layers.Add(layerName);
+            return layers.Count - 1;
+        }
+        public static string LayerToName(int layer) { return layer >= 0 && layer < layers.Count ? layers[layer] ?? "" : ""; }
+        public static int GetMask(params string[] layerNames)
+        {
+            int m = 0;
+            foreach (string n in layerNames) { int l = NameToLayer(n); if (l >= 0) m |= 1 << l; }
+            return m;
+        }
+    }
+
+    public class Joint : Component
+    {
+        public Rigidbody connectedBody { get { return connected; } set { connected = value; configured = false; } }
+        public Vector3 anchor { get; set; }
+        public Vector3 connectedAnchor { get; set; }
+        public Vector3 axis { get; set; } = Vector3.right;
+        public bool autoConfigureConnectedAnchor { get; set; } = true;
+        public float breakForce { get; set; } = Mathf.Infinity;
+        public float breakTorque { get; set; } = Mathf.Infinity;
+        Rigidbody connected;
+        [NonSerialized] internal bool configured;
+        internal Vector3 relativePosition;
+        internal Quaternion relativeRotation;
+    }
+
+    // Pulls the connected body's anchor towards this one's when farther than maxDistance.
+    public class SpringJoint : Joint
+    {
+        public float spring { get; set; } = 2f;
+        public float damper { get; set; } = 0.2f;
+        public float minDistance { get; set; }
+        public float maxDistance { get; set; }
+        public float tolerance { get; set; } = 0.025f;
+    }
+
+    // Held fast to its connected body (as with every motion locked); unconnected it holds nothing.
+    public class ConfigurableJoint : Joint { }
+    public class FixedJoint : Joint { }
+
+    public static class Physics
+    {
+        public const int IgnoreRaycastLayer = 4;
+        public const int DefaultRaycastLayers = ~IgnoreRaycastLayer;
+        public const int AllLayers = -1;
+        public static Vector3 gravity = new Vector3(0, -9.81f, 0);
+        const float Skin = 0.01f;
+
+        static HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
+        static Dictionary<Rigidbody, Vector3> impact = new Dictionary<Rigidbody, Vector3>();
+        static HashSet<(Collider, Collider)> ignored = new HashSet<(Collider, Collider)>();
+
+        internal static void Reset() { touching.Clear(); ignored.Clear(); gravity = new Vector3(0, -9.81f, 0); }
+
+        public static void IgnoreCollision(Collider a, Collider b) { IgnoreCollision(a, b, true); }
+        public static void IgnoreCollision(Collider a, Collider b, bool ignore)
+        {
+            if (ignore) { ignored.Add((a, b)); ignored.Add((b, a)); } else { ignored.Remove((a, b)); ignored.Remove((b, a)); }
+        }
+
+        static List<Collider> Colliders()
+        {
+            var list = new List<Collider>();
+            foreach (GameObject go in World.objects)
+                if (go.activeInHierarchy)
+                    foreach (Component c in go.components)
+                        if (c is Collider && ((Collider)c).Live) list.Add((Collider)c);
+            return list;
+        }
+
+        // ---- queries ----
+        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
+        {
+            RaycastHit hit;
+            return Raycast(new Ray(origin, direction), out hit, maxDistance, layerMask);
+        }
+        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
+        {
+            return Raycast(new Ray(origin, direction), out hitInfo, maxDistance, layerMask);
+        }
+        public static bool Raycast(Ray ray, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
+        {
+            RaycastHit hit;
+            return Raycast(ray, out hit, maxDistance, layerMask);
+        }
+        // Nearest non-trigger collider on the layers of layerMask; a ray that starts inside a collider does not hit it.
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
+        {
+            RaycastHit[] all = RaycastAll(ray, maxDistance, layerMask);
+            hitInfo = all.Length > 0 ? all[0] : new RaycastHit();
+            return all.Length > 0;
+        }
+        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
+        {
+            return RaycastAll(new Ray(origin, direction), maxDistance, layerMask);
+        }
+        public static RaycastHit[] RaycastAll(Ray ray, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
+        {
+            var hits = new List<RaycastHit>();
+            foreach (Collider c in Colliders())
+            {
+                RaycastHit h;
+                if (!c.isTrigger && (layerMask & (1 << c.gameObject.layer)) != 0 && c.Cast(ray, maxDistance, out h)) hits.Add(h);
+            }
+            hits.Sort((a, b) => a.distance.CompareTo(b.distance));
+            return hits.ToArray();
+        }
+        public static bool Linecast(Vector3 start, Vector3 end, int layerMask = DefaultRaycastLayers)
+        {
+            RaycastHit hit;
+            return Linecast(start, end, out hit, layerMask);
+        }
+        public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo, int layerMask = DefaultRaycastLayers)
+        {
+            return Raycast(new Ray(start, end - start), out hitInfo, (end - start).magnitude, layerMask);
+        }
+        // Colliders (triggers too) that touch the sphere.
+        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = AllLayers)
+        {
+            return Colliders().FindAll(c => (layerMask & (1 << c.gameObject.layer)) != 0 && (c.ClosestPoint(position) - position).magnitude <= radius).ToArray();
+        }
+        public static bool CheckSphere(Vector3 position, float radius, int layerMask = DefaultRaycastLayers) { return OverlapSphere(position, radius, layerMask).Length > 0; }
+
+        // ---- shapes touching ----
+        internal static bool Overlap(Collider a, Collider b, float skin)
+        {
+            if (a is SphereCollider)
+            {
+                Vector3 c = a.Centre;
+                return (b.ClosestPoint(c) - c).magnitude <= ((SphereCollider)a).WorldRadius + skin;
+            }
+            if (b is SphereCollider) return Overlap(b, a, skin);
+            var x = a as BoxCollider;
+            var y = b as BoxCollider;
+            if (x == null || y == null) return false;
+            // Separating axes of two oriented boxes.
+            Quaternion ra = x.transform.rotation, rb = y.transform.rotation;
+            Vector3[] ax = { ra * Vector3.right, ra * Vector3.up, ra * Vector3.forward };
+            Vector3[] bx = { rb * Vector3.right, rb * Vector3.up, rb * Vector3.forward };
+            Vector3 ea = x.HalfExtents + Vector3.one * (skin * 0.5f), eb = y.HalfExtents + Vector3.one * (skin * 0.5f);
+            Vector3 t = y.Centre - x.Centre;
+            var tests = new List<Vector3>(ax);
+            tests.AddRange(bx);
+            foreach (Vector3 u in ax) foreach (Vector3 v in bx) { Vector3 n = Vector3.Cross(u, v); if (n.sqrMagnitude > 1e-6f) tests.Add(n.normalized); }
+            foreach (Vector3 l in tests)
+            {
+                float pa = 0, pb = 0;
+                for (int i = 0; i < 3; i++) { pa += Mathf.Abs(ea[i] * Vector3.Dot(ax[i], l)); pb += Mathf.Abs(eb[i] * Vector3.Dot(bx[i], l)); }
+                if (Mathf.Abs(Vector3.Dot(t, l)) > pa + pb) return false;
+            }
+            return true;
+        }
+
+        // ---- the fixed step ----
+        internal static void Simulate(float dt)
+        {
+            List<Collider> colliders = Colliders();
+            impact.Clear();
+            var bodies = new List<Rigidbody>();
+            foreach (GameObject go in World.objects)
+                if (go.activeInHierarchy)
+                    foreach (Component c in go.components)
+                        if (c is Rigidbody && !c.destroyed) bodies.Add((Rigidbody)c);
+
+            foreach (GameObject go in World.objects.ToArray())
+                if (go.activeInHierarchy)
+                    foreach (Component c in go.components.ToArray())
+                        if (c is SpringJoint) Spring((SpringJoint)c, dt);
+
+            foreach (Rigidbody b in bodies)
+            {
+                if (b.isKinematic) { b.pendingAcceleration = b.pendingAngular = Vector3.zero; continue; }
+                Vector3 v = b.velocity + (b.pendingAcceleration + (b.useGravity ? gravity : Vector3.zero)) * dt;
+                Vector3 w = b.angularVelocity + b.pendingAngular * dt;
+                b.pendingAcceleration = b.pendingAngular = Vector3.zero;
+                v *= Mathf.Clamp01(1f - b.drag * dt);
+                w *= Mathf.Clamp01(1f - b.angularDrag * dt);
+                if (w.magnitude > b.maxAngularVelocity) w = w.normalized * b.maxAngularVelocity;
+                RigidbodyConstraints k = b.constraints;
+                if ((k & RigidbodyConstraints.FreezePositionX) != 0) v.x = 0;
+                if ((k & RigidbodyConstraints.FreezePositionY) != 0) v.y = 0;
+                if ((k & RigidbodyConstraints.FreezePositionZ) != 0) v.z = 0;
+                if ((k & RigidbodyConstraints.FreezeRotationX) != 0) w.x = 0;
+                if ((k & RigidbodyConstraints.FreezeRotationY) != 0) w.y = 0;
+                if ((k & RigidbodyConstraints.FreezeRotationZ) != 0) w.z = 0;
+                b.velocity = v;
+                b.angularVelocity = w;
+                Move(b, v, w, dt, colliders);
+            }
+
+            foreach (GameObject go in World.objects.ToArray())
+                if (go.activeInHierarchy)
+                    foreach (Component c in go.components.ToArray())
+                        if ((c is ConfigurableJoint || c is FixedJoint) && ((Joint)c).connectedBody != null) Hold((Joint)c);
+
+            Contacts(Colliders());
+        }
+
+        static List<Collider> Own(Rigidbody b, List<Collider> all) { return all.FindAll(c => c.attachedRigidbody == b); }
+
+        static bool Blocked(List<Collider> own, List<Collider> others)
+        {
+            foreach (Collider a in own)
+                foreach (Collider o in others)
+                    if (Overlap(a, o, 0f)) return true;
+            return false;
+        }
+
+        // Moves the body by a step; if that makes it overlap a solid collider it did not overlap before,
+        // it stops at the last free point of the way (by halving) with no velocity.
+        static void Move(Rigidbody b, Vector3 v, Vector3 w, float dt, List<Collider> colliders)
+        {
+            Transform t = b.transform;
+            Vector3 p0 = t.position, com = b.worldCenterOfMass;
+            Quaternion r0 = t.rotation;
+            Quaternion turn = Quaternion.AngleAxis(w.magnitude * dt * Mathf.Rad2Deg, w.sqrMagnitude > 0 ? w : Vector3.up);
+            Vector3 p1 = com + v * dt + turn * (p0 - com);
+            Quaternion r1 = turn * r0;
+            List<Collider> own = Own(b, colliders);
+            if (own.Count == 0 || !b.detectCollisions) { t.position = p1; t.rotation = r1; return; }
+            List<Collider> others = colliders.FindAll(c => !c.isTrigger && c.attachedRigidbody != b && !own.Exists(o => ignored.Contains((o, c))));
+            own = own.FindAll(c => !c.isTrigger);
+            others = others.FindAll(o => !own.Exists(a => Overlap(a, o, 0f)));
+            t.position = p1; t.rotation = r1;
+            if (own.Count == 0 || !Blocked(own, others)) return;
+            float lo = 0f, hi = 1f;
+            for (int i = 0; i < 12; i++)
+            {
+                float mid = (lo + hi) * 0.5f;
+                t.position = Vector3.Lerp(p0, p1, mid); t.rotation = Quaternion.Slerp(r0, r1, mid);
+                if (Blocked(own, others)) hi = mid; else lo = mid;
+            }
+            t.position = Vector3.Lerp(p0, p1, lo); t.rotation = Quaternion.Slerp(r0, r1, lo);
+            impact[b] = v;
+            b.velocity = Vector3.zero;
+            b.angularVelocity = Vector3.zero;
+        }
+
+        static void Spring(SpringJoint j, float dt)
+        {
+            Rigidbody own = j.GetComponent<Rigidbody>(), other = j.connectedBody;
+            if (other == null) return;
+            Vector3 a = j.transform.TransformPoint(j.anchor);
+            if (!j.configured)
+            {
+                if (j.autoConfigureConnectedAnchor) j.connectedAnchor = other.transform.InverseTransformPoint(a);
+                j.configured = true;
+            }
+            Vector3 b = other.transform.TransformPoint(j.connectedAnchor);
+            Vector3 d = a - b;
+            float dist = d.magnitude;
+            if (dist <= j.maxDistance + 1e-6f || dist < 1e-6f) return;
+            Vector3 dir = d / dist;
+            Vector3 rel = (own != null ? own.velocity : Vector3.zero) - other.GetPointVelocity(b);
+            Vector3 f = dir * (j.spring * (dist - j.maxDistance)) + dir * (j.damper * Vector3.Dot(rel, dir));
+            other.AddForceAtPosition(f, b, ForceMode.Force);
+            if (own != null) own.AddForce(-f, ForceMode.Force);
+        }
+
+        static void Hold(Joint j)
+        {
+            Transform t = j.transform, o = j.connectedBody.transform;
+            if (!j.configured)
+            {
+                j.relativePosition = o.InverseTransformPoint(t.position);
+                j.relativeRotation = Quaternion.Inverse(o.rotation) * t.rotation;
+                j.configured = true;
+            }
+            t.position = o.TransformPoint(j.relativePosition);
+            t.rotation = o.rotation * j.relativeRotation;
+            Rigidbody own = j.GetComponent<Rigidbody>();
+            if (own != null) { own.velocity = j.connectedBody.velocity; own.angularVelocity = j.connectedBody.angularVelocity; }
+        }
+
+        static Vector3 Velocity(Collider c)
+        {
+            Rigidbody r = c.attachedRigidbody;
+            if (r == null) return Vector3.zero;
+            Vector3 v;
+            return impact.TryGetValue(r, out v) ? v : r.velocity;
+        }
+
+        // Pairs that start or stop touching (with a small skin) get their Enter / Exit messages, the others Stay.
+        static void Contacts(List<Collider> colliders)
+        {
+            var now = new HashSet<(Collider, Collider)>();
+            for (int i = 0; i < colliders.Count; i++)
+                for (int k = i + 1; k < colliders.Count; k++)
+                {
+                    Collider a = colliders[i], b = colliders[k];
+                    Rigidbody ra = a.attachedRigidbody, rb = b.attachedRigidbody;
+                    if (ra == null && rb == null || ra == rb || ignored.Contains((a, b))) continue;
+                    bool trigger = a.isTrigger || b.isTrigger;
+                    if (!trigger && (ra == null || ra.isKinematic) && (rb == null || rb.isKinematic)) continue;
+                    if (Overlap(a, b, Skin)) now.Add((a, b));
+                }
+            var before = touching;
+            touching = now;
+            foreach (var p in now)
+            {
+                string phase = before.Contains(p) ? "Stay" : "Enter";
+                Report(p.Item1, p.Item2, phase);
+            }
+            foreach (var p in before)
+                if (!now.Contains(p) && p.Item1.Live && p.Item2.Live) Report(p.Item1, p.Item2, "Exit");
+        }
+
+        static void Report(Collider a, Collider b, string phase)
+        {
+            if (a.isTrigger || b.isTrigger)
+            {
+                Tell(a, "OnTrigger" + phase, b);
+                Tell(b, "OnTrigger" + phase, a);
+                return;
+            }
+            Tell(a, "OnCollision" + phase, Make(a, b));
+            Tell(b, "OnCollision" + phase, Make(b, a));
+        }
+
+        static Collision Make(Collider self, Collider other)
+        {
+            Vector3 c = self.Centre, p = other.ClosestPoint(c);
+            Vector3 n = (c - p).sqrMagnitude > 1e-10f ? (c - p).normalized : Vector3.up;
+            return new Collision
+            {
+                collider = other,
+                relativeVelocity = Velocity(other) - Velocity(self),
+                contacts = new[] { new ContactPoint { point = p, normal = n, thisCollider = self, otherCollider = other } }
+            };
+        }
+
+        // To the collider's object and, when another, to its body's object.
+        static void Tell(Collider c, string message, object arg)
+        {
+            GameObject go = c.gameObject;
+            if (go == null) return;
+            Messages.Send(go, message, arg, true);
+            Rigidbody r = c.attachedRigidbody;
+            if (r != null && r.gameObject != go) Messages.Send(r.gameObject, message, arg, true);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+// Replacement of a uScript node: uScriptAct_SetGameTime, sets the time scale, the fixed time step and the largest frame step.
+using UnityEngine;
+
+public class uScriptAct_SetGameTime : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    public void In(float TimeScale, float FixedTimestep, float MaxAllowedTimestep)
+    {
+        Time.timeScale = TimeScale;
+        Time.fixedDeltaTime = FixedTimestep;
+        Time.maximumDeltaTime = MaxAllowedTimestep;
+    }
+}

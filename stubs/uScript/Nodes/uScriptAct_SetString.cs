@@ -1,0 +1,22 @@
+// Replacement of a uScript node: uScriptAct_SetString, sets a string, optionally upper- or lower-cased and trimmed.
+public class uScriptAct_SetString : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    public void In(string Value, bool ToUpperCase, bool ToLowerCase, bool TrimWhitespace, out string Target)
+    {
+        Target = Value;
+        if (ToUpperCase)
+        {
+            Target = Target.ToUpperInvariant();
+        }
+        if (ToLowerCase)
+        {
+            Target = Target.ToLowerInvariant();
+        }
+        if (TrimWhitespace)
+        {
+            Target = Target.Trim();
+        }
+    }
+}
