@@ -15,7 +15,7 @@ namespace UnityEngine
         Afrikaans, Arabic, Basque, Belarusian, Bulgarian, Catalan, Chinese, Czech, Danish, Dutch, English, Estonian, Faroese,
         Finnish, French, German, Greek, Hebrew, Hugarian, Icelandic, Indonesian, Italian, Japanese, Korean, Latvian, Lithuanian,
         Norwegian, Polish, Portuguese, Romanian, Russian, SerboCroatian, Slovak, Slovenian, Spanish, Swedish, Thai, Turkish,
-        Ukrainian, Vietnamese, ChineseSimplified, ChineseTraditional, Unknown, Hungarian = 18
+        Ukrainian, Vietnamese, ChineseSimplified, ChineseTraditional, Unknown
     }
     public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
     public enum ThreadPriority { Low = 0, BelowNormal = 1, Normal = 2, High = 4 }
@@ -30,7 +30,6 @@ namespace UnityEngine
         public static bool isEditor { get { return false; } }
         public static bool isPlaying { get { return true; } }
         public static bool isWebPlayer { get { return false; } }
-        public static bool isMobilePlatform { get { return true; } }
         public static bool isLoadingLevel { get { return pending != null; } }
         public static string loadedLevelName { get; private set; } = "";
         public static int loadedLevel { get { return Math.Max(0, levels.IndexOf(loadedLevelName)); } }
@@ -39,7 +38,6 @@ namespace UnityEngine
         public static string dataPath { get { return System.IO.Path.Combine(AppContext.BaseDirectory, "Data"); } }
         public static string persistentDataPath { get { return System.IO.Path.Combine(System.IO.Path.GetTempPath(), "unity-persistent"); } }
         public static string temporaryCachePath { get { return System.IO.Path.GetTempPath(); } }
-        public static string streamingAssetsPath { get { return System.IO.Path.Combine(dataPath, "StreamingAssets"); } }
         public static string srcValue { get { return ""; } }
         public static string absoluteURL { get { return ""; } }
         public static SystemLanguage systemLanguage = SystemLanguage.English;
@@ -50,9 +48,6 @@ namespace UnityEngine
         public static int targetFrameRate = -1;
         public static ThreadPriority backgroundLoadingPriority = ThreadPriority.Normal;
         public static string unityVersion { get { return "5.0.0f4"; } }
-        public static string version { get { return "1.0"; } }
-        public static string productName { get { return "Game"; } }
-        public static string companyName { get { return ""; } }
 
         internal static void Reset() { loadedLevelName = ""; pending = null; }
 
@@ -60,8 +55,6 @@ namespace UnityEngine
         public static void Quit() { Host.QuitCalled = true; }
         public static void LoadLevel(string name) { Load(name); }
         public static void LoadLevel(int index) { Load(index < levels.Count ? levels[index] : index.ToString()); }
-        public static void LoadLevelAsync(string name) { Load(name); }
-        public static void LoadLevelAdditive(string name) { Load(name); }
 
         // The load is recorded now and takes place at the end of the frame: the scene's objects stay
         // (no scene is written), and every live component hears OnLevelWasLoaded.
@@ -77,7 +70,6 @@ namespace UnityEngine
             if (pending == null) return;
             loadedLevelName = pending;
             pending = null;
-            Time.timeSinceLevelLoad = 0;
             World.CallAll("OnLevelWasLoaded", loadedLevel);
         }
     }
@@ -102,18 +94,9 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) { Host.Log.Add(message == null ? "Null" : message.ToString()); }
-        public static void Log(object message, Object context) { Log(message); }
         public static void LogWarning(object message) { Log("Warning: " + message); }
-        public static void LogWarning(object message, Object context) { LogWarning(message); }
         public static void LogError(object message) { Log("Error: " + message); }
-        public static void LogError(object message, Object context) { LogError(message); }
-        public static void LogException(Exception exception) { Log(exception.GetType().Name + ": " + exception.Message); }
         public static void Break() { Log("Break"); }
-        public static void DrawLine(Vector3 start, Vector3 end) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration = 0f) { }
-        public static void DrawRay(Vector3 start, Vector3 dir) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration = 0f) { }
-        public static bool isDebugBuild { get { return false; } }
     }
 }
 
@@ -121,35 +104,17 @@ namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode { Single, Additive }
 
-    public struct Scene
-    {
-        public string name { get; internal set; }
-        public int buildIndex { get; internal set; }
-        public bool isLoaded { get { return true; } }
-    }
-
     public static class SceneManager
     {
-        public static int sceneCountInBuildSettings { get { return Application.levelCount; } }
         public static void LoadScene(string sceneName) { Application.LoadLevel(sceneName); }
         public static void LoadScene(string sceneName, LoadSceneMode mode) { Application.LoadLevel(sceneName); }
-        public static void LoadScene(int sceneBuildIndex) { Application.LoadLevel(sceneBuildIndex); }
-        public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode) { Application.LoadLevel(sceneBuildIndex); }
-        public static Scene GetActiveScene() { return new Scene { name = Application.loadedLevelName, buildIndex = Application.loadedLevel }; }
     }
 }
 
 namespace UnityEngine.Events
 {
+    // (The files only name the namespace.)
     public delegate void UnityAction();
-    public class UnityEvent
-    {
-        event UnityAction calls;
-        public void AddListener(UnityAction call) { calls += call; }
-        public void RemoveListener(UnityAction call) { calls -= call; }
-        public void RemoveAllListeners() { calls = null; }
-        public void Invoke() { if (calls != null) calls(); }
-    }
 }
 
 namespace UnityEngine.EventSystems

@@ -38,8 +38,7 @@ namespace UnityEngine
         public static void Seconds(float s)
         {
             float end = Time.time + s;
-            int guard = 0;
-            while (Time.time < end - 1e-5f && guard++ < 1000000)
+            while (Time.time < end - 1e-5f)
             {
                 if (Time.timeScale <= 0) { Step(Mathf.CeilToInt(s / FrameTime)); return; }
                 Frame();
@@ -51,16 +50,12 @@ namespace UnityEngine
             WWW.Complete();
             Time.frameCount++;
             Time.unscaledDeltaTime = FrameTime;
-            Time.unscaledTime += FrameTime;
-            Time.realtimeSinceStartup += FrameTime;
             float dt = FrameTime * Time.timeScale;
             Time.time += dt;
-            Time.timeSinceLevelLoad += dt;
             fixedAccumulator += dt;
             while (Time.fixedDeltaTime > 0 && fixedAccumulator >= Time.fixedDeltaTime - 1e-6f)
             {
                 fixedAccumulator -= Time.fixedDeltaTime;
-                Time.fixedTime += Time.fixedDeltaTime;
                 Time.deltaTime = Time.fixedDeltaTime;
                 World.StartPending();
                 World.Call("FixedUpdate");
@@ -70,9 +65,7 @@ namespace UnityEngine
             Time.smoothDeltaTime = dt;
             World.StartPending();
             World.Call("Update");
-            World.RunTimers(false);
             World.Call("LateUpdate");
-            World.RunTimers(true);
             Application.LoadPending();
             World.DestroyDue();
             Input.EndFrame();
@@ -91,12 +84,8 @@ namespace UnityEngine
     {
         public static float time { get; internal set; }
         public static float deltaTime { get; internal set; }
-        public static float unscaledTime { get; internal set; }
         public static float unscaledDeltaTime { get; internal set; }
         public static float smoothDeltaTime { get; internal set; }
-        public static float fixedTime { get; internal set; }
-        public static float timeSinceLevelLoad { get; internal set; }
-        public static float realtimeSinceStartup { get; internal set; }
         public static int frameCount { get; internal set; }
         public static float timeScale = 1f;
         public static float fixedDeltaTime = 0.02f;
@@ -104,7 +93,7 @@ namespace UnityEngine
 
         internal static void Reset()
         {
-            time = unscaledTime = fixedTime = timeSinceLevelLoad = realtimeSinceStartup = 0;
+            time = 0;
             deltaTime = unscaledDeltaTime = smoothDeltaTime = 1f / 60f;
             frameCount = 0;
             timeScale = 1f;
@@ -119,7 +108,6 @@ namespace UnityEngine
     {
         public int fingerId { get; set; }
         public Vector2 position { get; set; }
-        public Vector2 rawPosition { get; set; }
         public Vector2 deltaPosition { get; set; }
         public float deltaTime { get; set; }
         public int tapCount { get; set; }
@@ -157,11 +145,12 @@ namespace UnityEngine
             Vector2 last;
             Vector2 delta = lastTouch.TryGetValue(fingerId, out last) && phase != TouchPhase.Began ? position - last : Vector2.zero;
             touchList.RemoveAll(t => t.fingerId == fingerId);
-            touchList.Add(new Touch { fingerId = fingerId, position = position, rawPosition = position, deltaPosition = delta, deltaTime = Time.deltaTime, tapCount = 1, phase = phase });
+            touchList.Add(new Touch { fingerId = fingerId, position = position, deltaPosition = delta, deltaTime = Time.deltaTime, tapCount = 1, phase = phase });
             if (phase == TouchPhase.Ended || phase == TouchPhase.Canceled) lastTouch.Remove(fingerId); else lastTouch[fingerId] = position;
             if (fingerId != 0) return;
             mousePositionValue = position;
-            SetHeld(mouseButtons, "mouse0", phase != TouchPhase.Ended && phase != TouchPhase.Canceled);
+            if (phase == TouchPhase.Began) { mouseButtons.held.Add("mouse0"); mouseButtons.down.Add("mouse0"); }
+            else SetHeld(mouseButtons, "mouse0", phase != TouchPhase.Ended && phase != TouchPhase.Canceled);
         }
 
         internal static void EndFrame()
@@ -173,11 +162,7 @@ namespace UnityEngine
         public static Touch[] touches { get { return touchList.ToArray(); } }
         public static int touchCount { get { return touchList.Count; } }
         public static Touch GetTouch(int index) { return touchList[index]; }
-        public static bool multiTouchEnabled { get; set; }
-        public static bool touchSupported { get { return true; } }
-        public static bool simulateMouseWithTouches { get; set; }
         public static DeviceOrientation deviceOrientation { get; internal set; }
-        public static Vector3 acceleration { get; internal set; }
 
         public static Vector3 mousePosition { get { return mousePositionValue; } }
         public static bool GetMouseButton(int button) { return mouseButtons.held.Contains("mouse" + button); }
@@ -195,24 +180,11 @@ namespace UnityEngine
         public static bool GetKey(KeyCode key) { return Is(0, key); }
         public static bool GetKeyDown(KeyCode key) { return Is(1, key); }
         public static bool GetKeyUp(KeyCode key) { return Is(2, key); }
-        public static bool GetKey(string name) { return GetKey(KeyName(name)); }
-        public static bool GetKeyDown(string name) { return GetKeyDown(KeyName(name)); }
-        public static bool GetKeyUp(string name) { return GetKeyUp(KeyName(name)); }
-        static KeyCode KeyName(string name)
-        {
-            KeyCode k;
-            return Enum.TryParse(name.Replace(" ", ""), true, out k) ? k : KeyCode.None;
-        }
-        public static bool anyKey { get { return keys.held.Count > 0 || mouseButtons.held.Count > 0; } }
-        public static bool anyKeyDown { get { return keys.down.Count > 0 || mouseButtons.down.Count > 0; } }
-        public static string inputString { get { return ""; } }
 
         public static float GetAxis(string axisName) { float v; return axes.TryGetValue(axisName, out v) ? v : 0f; }
-        public static float GetAxisRaw(string axisName) { return GetAxis(axisName); }
         public static bool GetButton(string buttonName) { return buttons.held.Contains(buttonName); }
         public static bool GetButtonDown(string buttonName) { return buttons.down.Contains(buttonName); }
         public static bool GetButtonUp(string buttonName) { return buttons.up.Contains(buttonName); }
-        public static void ResetInputAxes() { axes.Clear(); }
     }
 
     public enum KeyCode

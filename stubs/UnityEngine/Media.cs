@@ -9,81 +9,48 @@ namespace UnityEngine
     public sealed class AudioClip : Object
     {
         public float length { get; private set; }
-        public int samples { get; private set; }
-        public int channels { get; private set; }
-        public int frequency { get; private set; }
         public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
         {
-            return new AudioClip { name = name, samples = lengthSamples, channels = channels, frequency = frequency, length = (float)lengthSamples / frequency };
+            return new AudioClip { name = name, length = (float)lengthSamples / frequency };
         }
     }
 
-    // Plays for its clip's length of game time (for ever when looping).
+    // Plays for its clip's length of game time (for ever when looping); with playOnAwake and a clip it starts on Awake.
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
         public float volume = 1f;
-        public float pitch = 1f;
         public bool loop;
-        public bool mute;
         public bool playOnAwake = true;
         [NonSerialized] bool playing;
         [NonSerialized] float startedAt;
 
-        public bool isPlaying
-        {
-            get { return playing && clip != null && (loop || Time.time - startedAt < clip.length / Mathf.Max(pitch, 1e-5f)); }
-        }
-        public float time { get { return isPlaying ? Time.time - startedAt : 0f; } set { startedAt = Time.time - value; } }
+        public bool isPlaying { get { return playing && clip != null && (loop || Time.time - startedAt < clip.length); } }
         public void Play() { playing = true; startedAt = Time.time; }
-        public void Play(ulong delay) { Play(); }
         public void Stop() { playing = false; }
-        public void Pause() { playing = false; }
-        public void PlayOneShot(AudioClip clip) { }
-        public void PlayOneShot(AudioClip clip, float volumeScale) { }
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { }
         internal override void EngineAwake() { if (playOnAwake && clip != null) Play(); }
     }
 
     public class AudioListener : Behaviour
     {
         public static float volume = 1f;
-        public static bool pause;
     }
 
-    // Plays for its duration (for ever when looping); Emit counts the particles let out.
+    // Plays until stopped (for its duration when not looping); Emit counts the particles let out.
     public class ParticleSystem : Component
     {
         public float duration = 5f;
         public bool loop = true;
         public bool playOnAwake = true;
-        public float startSpeed = 5f, startSize = 1f, startLifetime = 5f, emissionRate = 10f;
-        public Color startColor = Color.white;
-        public bool enableEmission = true;
         [NonSerialized] bool playing;
         [NonSerialized] float startedAt;
-        [NonSerialized] int count;
+        [NonSerialized] int emitted;
 
         public bool isPlaying { get { return playing && (loop || Time.time - startedAt < duration); } }
-        public bool isStopped { get { return !isPlaying; } }
-        public int particleCount { get { return count; } }
-        public void Play() { Play(true); }
-        public void Play(bool withChildren)
-        {
-            playing = true;
-            startedAt = Time.time;
-            if (withChildren) foreach (ParticleSystem p in GetComponentsInChildren<ParticleSystem>()) if (p != this) p.Play(false);
-        }
-        public void Stop() { Stop(true); }
-        public void Stop(bool withChildren)
-        {
-            playing = false;
-            if (withChildren) foreach (ParticleSystem p in GetComponentsInChildren<ParticleSystem>()) if (p != this) p.Stop(false);
-        }
-        public void Pause() { playing = false; }
-        public void Clear() { count = 0; }
-        public void Emit(int count) { this.count += count; }
-        public bool IsAlive() { return isPlaying; }
+        public int particleCount { get { return emitted; } }
+        public void Play() { playing = true; startedAt = Time.time; }
+        public void Stop() { playing = false; }
+        public void Emit(int count) { emitted += count; }
         internal override void EngineAwake() { if (playOnAwake) Play(); }
     }
 
@@ -97,18 +64,9 @@ namespace UnityEngine
         public Shader shader;
         public Color color = Color.white;
         public Texture mainTexture;
-        public Vector2 mainTextureOffset, mainTextureScale = Vector2.one;
-        Dictionary<string, object> properties = new Dictionary<string, object>();
         public Material(Shader shader) { this.shader = shader; }
-        public Material(Material source) { name = source.name; shader = source.shader; color = source.color; mainTexture = source.mainTexture; properties = new Dictionary<string, object>(source.properties); }
+        public Material(Material source) { name = source.name; shader = source.shader; color = source.color; mainTexture = source.mainTexture; }
         Material() { }
-        public void SetColor(string name, Color value) { if (name == "_Color") color = value; else properties[name] = value; }
-        public Color GetColor(string name) { object v; return name == "_Color" ? color : properties.TryGetValue(name, out v) ? (Color)v : Color.clear; }
-        public void SetFloat(string name, float value) { properties[name] = value; }
-        public float GetFloat(string name) { object v; return properties.TryGetValue(name, out v) ? (float)v : 0f; }
-        public void SetTexture(string name, Texture value) { if (name == "_MainTex") mainTexture = value; else properties[name] = value; }
-        public Texture GetTexture(string name) { object v; return name == "_MainTex" ? mainTexture : properties.TryGetValue(name, out v) ? (Texture)v : null; }
-        public bool HasProperty(string name) { return name == "_Color" || name == "_MainTex" || properties.ContainsKey(name); }
     }
 
     // material / materials hand out the renderer's own copies (made on first use), as in Unity; shared* the originals.
@@ -118,9 +76,6 @@ namespace UnityEngine
         public bool enabled { get { return enabledValue; } set { enabledValue = value; } }
         public Material[] sharedMaterials = new Material[0];
         [NonSerialized] bool instanced;
-        public bool isVisible { get { return enabledValue && gameObject.activeInHierarchy; } }
-        public bool castShadows, receiveShadows;
-        public Bounds bounds { get { return new Bounds(transform.position, transform.lossyScale); } }
         public Material sharedMaterial
         {
             get { return sharedMaterials.Length > 0 ? sharedMaterials[0] : null; }
@@ -146,37 +101,18 @@ namespace UnityEngine
             set { sharedMaterials = (Material[])value.Clone(); instanced = true; }
         }
     }
-    public class MeshRenderer : Renderer { }
-    public class SkinnedMeshRenderer : Renderer { }
-    public class LineRenderer : Renderer { }
-    public class TrailRenderer : Renderer { }
-    public class SpriteRenderer : Renderer
-    {
-        public Sprite sprite;
-        public Color color = Color.white;
-    }
-
-    public class Light : Behaviour
-    {
-        public Color color = Color.white;
-        public float intensity = 1f;
-        public float range = 10f;
-    }
 
     public class Texture : Object
     {
-        public virtual int width { get; set; }
-        public virtual int height { get; set; }
+        public int width { get; set; }
+        public int height { get; set; }
     }
-
-    public enum TextureFormat { Alpha8 = 1, ARGB4444 = 2, RGB24 = 3, RGBA32 = 4, ARGB32 = 5 }
 
     // Size and bytes only: LoadImage reads the size from a PNG or JPEG header.
     public class Texture2D : Texture
     {
         [NonSerialized] byte[] data;
         public Texture2D(int width, int height) { this.width = width; this.height = height; }
-        public Texture2D(int width, int height, TextureFormat format, bool mipmap) : this(width, height) { }
         public bool LoadImage(byte[] bytes)
         {
             int w, h;
@@ -186,10 +122,6 @@ namespace UnityEngine
             height = h;
             return true;
         }
-        public byte[] EncodeToPNG() { return data; }
-        public void Apply() { }
-        public void SetPixel(int x, int y, Color color) { }
-        public Color GetPixel(int x, int y) { return Color.white; }
 
         internal static bool ImageSize(byte[] b, out int w, out int h)
         {
@@ -225,12 +157,9 @@ namespace UnityEngine
     {
         public Texture2D texture { get; private set; }
         public Rect rect { get; private set; }
-        public Vector2 pivot { get; private set; }
-        public float pixelsPerUnit { get; private set; }
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) { return Create(texture, rect, pivot, 100f); }
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
         {
-            return new Sprite { texture = texture, rect = rect, pivot = pivot, pixelsPerUnit = pixelsPerUnit, name = texture != null ? texture.name : "" };
+            return new Sprite { texture = texture, rect = rect, name = texture != null ? texture.name : "" };
         }
     }
 
@@ -238,20 +167,17 @@ namespace UnityEngine
     {
         internal List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
         public void AddField(string fieldName, string value) { fields.Add(new KeyValuePair<string, string>(fieldName, value)); }
-        public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
     }
 
     // Fetches over HTTP in the background; what came back shows from the next frame the host steps.
-    public class WWW : IDisposable
+    public class WWW
     {
         static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(20) };
         static readonly List<WWW> pending = new List<WWW>();
         readonly Task<HttpResponseMessage> task;
         byte[] data;
-        public string url { get; private set; }
         public bool isDone { get; private set; }
         public string error { get; private set; }
-        public float progress { get { return isDone ? 1f : 0f; } }
         public byte[] bytes { get { return data ?? new byte[0]; } }
         public string text { get { return data == null ? "" : System.Text.Encoding.UTF8.GetString(data); } }
         public Texture2D texture
@@ -266,17 +192,14 @@ namespace UnityEngine
 
         public WWW(string url)
         {
-            this.url = url;
             task = client.GetAsync(url);
             pending.Add(this);
         }
         public WWW(string url, WWWForm form)
         {
-            this.url = url;
             task = client.PostAsync(url, new FormUrlEncodedContent(form.fields));
             pending.Add(this);
         }
-        public void Dispose() { pending.Remove(this); }
 
         // Each frame waits for the fetches begun before it, so that a run does not hang on the clock.
         internal static void Complete()

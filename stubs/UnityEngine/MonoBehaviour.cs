@@ -1,6 +1,5 @@
 // Stand-in of the Unity engine (a host that can't be had here): Behaviour, MonoBehaviour and Unity's messages by name.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -8,56 +7,23 @@ namespace UnityEngine
 {
     public class Behaviour : Component
     {
-        bool enabledValue = true;
+        internal bool enabledValue = true;
         public bool enabled
         {
             get { return enabledValue; }
             set { if (enabledValue == value) return; enabledValue = value; World.Refresh(this); }
         }
-        public bool isActiveAndEnabled { get { return enabledValue && gameObjectValue.activeInHierarchy; } }
     }
 
     public class MonoBehaviour : Behaviour
     {
         public bool useGUILayout { get; set; }
-        public static void print(object message) { Debug.Log(message); }
-
-        // Invoke and coroutines run on game time, pumped by the host after Update.
-        public void Invoke(string methodName, float time) { World.timers.Add(new World.Timer { owner = this, method = methodName, at = Time.time + time, repeat = -1 }); }
-        public void InvokeRepeating(string methodName, float time, float repeatRate) { World.timers.Add(new World.Timer { owner = this, method = methodName, at = Time.time + time, repeat = repeatRate }); }
-        public void CancelInvoke() { World.timers.RemoveAll(t => t.owner == this && t.method != null); }
-        public void CancelInvoke(string methodName) { World.timers.RemoveAll(t => t.owner == this && t.method == methodName); }
-        public bool IsInvoking(string methodName) { return World.timers.Exists(t => t.owner == this && t.method == methodName); }
-        public Coroutine StartCoroutine(IEnumerator routine)
-        {
-            var c = new Coroutine { routine = routine };
-            var timer = new World.Timer { owner = this, coroutine = c, at = -1 };
-            World.timers.Add(timer);
-            World.Advance(timer);
-            return c;
-        }
-        public Coroutine StartCoroutine(string methodName) { return StartCoroutine((IEnumerator)Messages.Find(GetType(), methodName, 0).Invoke(this, null)); }
-        public void StopCoroutine(Coroutine routine) { World.timers.RemoveAll(t => t.coroutine == routine); }
-        public void StopCoroutine(IEnumerator routine) { World.timers.RemoveAll(t => t.coroutine != null && t.coroutine.routine == routine); }
-        public void StopAllCoroutines() { World.timers.RemoveAll(t => t.owner == this && t.coroutine != null); }
     }
-
-    public class YieldInstruction { }
-    public sealed class Coroutine : YieldInstruction { internal IEnumerator routine; internal bool done; }
-    public sealed class WaitForSeconds : YieldInstruction { internal float seconds; public WaitForSeconds(float seconds) { this.seconds = seconds; } }
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
-    public sealed class WaitForFixedUpdate : YieldInstruction { }
 
     // Calls a method by name on every MonoBehaviour of a GameObject, public or private, as Unity does.
     internal static class Messages
     {
         static Dictionary<(Type, string), MethodInfo[]> cache = new Dictionary<(Type, string), MethodInfo[]>();
-
-        internal static MethodInfo Find(Type type, string name, int args)
-        {
-            foreach (MethodInfo m in Lookup(type, name)) if (m.GetParameters().Length == args) return m;
-            return null;
-        }
 
         static MethodInfo[] Lookup(Type type, string name)
         {
@@ -72,8 +38,6 @@ namespace UnityEngine
             return found;
         }
 
-        internal static bool Has(Component c, string name) { return c is MonoBehaviour && Lookup(c.GetType(), name).Length > 0; }
-
         // Calls name on c; with an argument the one-parameter form is preferred, without one the parameterless form.
         internal static void Call(Component c, string name, object arg, bool hasArg)
         {
@@ -85,8 +49,7 @@ namespace UnityEngine
             object[] args = ps.Length == 0 ? null : new object[] { hasArg ? arg : (ps[0].ParameterType.IsValueType ? Activator.CreateInstance(ps[0].ParameterType) : null) };
             try
             {
-                object result = m.Invoke(c, args);
-                if (result is IEnumerator && (name == "Start" || !IsLifecycle(name))) ((MonoBehaviour)c).StartCoroutine((IEnumerator)result);
+                m.Invoke(c, args);
             }
             catch (TargetInvocationException e)
             {
@@ -94,8 +57,6 @@ namespace UnityEngine
                 Host.Log.Add(x.GetType().Name + ": " + x.Message + " (in " + c.GetType().Name + "." + name + ")\n" + x.StackTrace);
             }
         }
-
-        static bool IsLifecycle(string name) { return name == "Awake" || name == "Update" || name == "LateUpdate" || name == "FixedUpdate" || name == "OnEnable" || name == "OnDisable" || name == "OnDestroy"; }
 
         internal static void Send(GameObject go, string name, object arg, bool hasArg)
         {

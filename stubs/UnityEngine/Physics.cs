@@ -23,27 +23,14 @@ namespace UnityEngine
         public float angularDrag { get; set; } = 0.05f;
         public bool useGravity { get; set; } = true;
         public bool isKinematic { get; set; }
-        public bool detectCollisions { get; set; } = true;
-        public float maxAngularVelocity { get; set; } = 7f;
         public RigidbodyConstraints constraints { get; set; }
         public Vector3 centerOfMass { get; set; }
-        public bool freezeRotation
-        {
-            get { return (constraints & RigidbodyConstraints.FreezeRotation) == RigidbodyConstraints.FreezeRotation; }
-            set { constraints = value ? constraints | RigidbodyConstraints.FreezeRotation : constraints & ~RigidbodyConstraints.FreezeRotation; }
-        }
-        public Vector3 worldCenterOfMass { get { return transform.TransformPoint(centerOfMass); } }
+        internal Vector3 worldCenterOfMass { get { return transform.TransformPoint(centerOfMass); } }
         public Vector3 position { get { return transform.position; } set { transform.position = value; } }
         public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
 
         // Forces wait for the next fixed step (per unit of time); impulses change the velocity at once.
         internal Vector3 pendingAcceleration, pendingAngular;
-
-        public void MovePosition(Vector3 position) { transform.position = position; }
-        public void MoveRotation(Quaternion rot) { transform.rotation = rot; }
-        public void Sleep() { }
-        public void WakeUp() { }
-        public bool IsSleeping() { return false; }
 
         public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
         public void AddForce(Vector3 force, ForceMode mode)
@@ -57,14 +44,9 @@ namespace UnityEngine
                 case ForceMode.VelocityChange: velocity += force; break;
             }
         }
-        public void AddForce(float x, float y, float z) { AddForce(new Vector3(x, y, z), ForceMode.Force); }
-        public void AddForce(float x, float y, float z, ForceMode mode) { AddForce(new Vector3(x, y, z), mode); }
-        public void AddRelativeForce(Vector3 force) { AddForce(transform.TransformDirection(force), ForceMode.Force); }
-        public void AddRelativeForce(Vector3 force, ForceMode mode) { AddForce(transform.TransformDirection(force), mode); }
 
         // Turning: the body is taken as a solid of unit size, so a torque over its mass is its angular acceleration.
-        public void AddTorque(Vector3 torque) { AddTorque(torque, ForceMode.Force); }
-        public void AddTorque(Vector3 torque, ForceMode mode)
+        void AddTorque(Vector3 torque, ForceMode mode)
         {
             if (isKinematic) return;
             switch (mode)
@@ -75,42 +57,35 @@ namespace UnityEngine
                 case ForceMode.VelocityChange: angularVelocity += torque; break;
             }
         }
-        public void AddRelativeTorque(Vector3 torque) { AddTorque(transform.TransformDirection(torque), ForceMode.Force); }
-        public void AddRelativeTorque(Vector3 torque, ForceMode mode) { AddTorque(transform.TransformDirection(torque), mode); }
         public void AddForceAtPosition(Vector3 force, Vector3 position) { AddForceAtPosition(force, position, ForceMode.Force); }
         public void AddForceAtPosition(Vector3 force, Vector3 position, ForceMode mode)
         {
             AddForce(force, mode);
             AddTorque(Vector3.Cross(position - worldCenterOfMass, force), mode);
         }
-        // The force falls off linearly to nothing at radius (radius 0: no fall-off); upwardsModifier lowers the centre.
-        public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius) { AddExplosionForce(explosionForce, explosionPosition, explosionRadius, 0f, ForceMode.Force); }
-        public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius, float upwardsModifier) { AddExplosionForce(explosionForce, explosionPosition, explosionRadius, upwardsModifier, ForceMode.Force); }
-        public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius, float upwardsModifier, ForceMode mode)
+        // Away from the centre; the force falls off linearly to nothing at radius (radius 0: no fall-off).
+        public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius)
         {
-            Vector3 centre = explosionPosition - Vector3.up * upwardsModifier;
-            Vector3 d = worldCenterOfMass - centre;
+            Vector3 d = worldCenterOfMass - explosionPosition;
             float dist = d.magnitude;
             if (explosionRadius > 0 && dist > explosionRadius) return;
             float f = explosionRadius > 0 ? explosionForce * (1f - dist / explosionRadius) : explosionForce;
-            AddForce((dist < 1e-5f ? Vector3.up : d / dist) * f, mode);
+            AddForce((dist < 1e-5f ? Vector3.up : d / dist) * f, ForceMode.Force);
         }
-        public Vector3 GetPointVelocity(Vector3 worldPoint) { return velocity + Vector3.Cross(angularVelocity, worldPoint - worldCenterOfMass); }
+        internal Vector3 GetPointVelocity(Vector3 worldPoint) { return velocity + Vector3.Cross(angularVelocity, worldPoint - worldCenterOfMass); }
     }
 
-    public class Collider : Component
+    public abstract class Collider : Component
     {
         bool enabledValue = true;
         public bool enabled { get { return enabledValue; } set { enabledValue = value; } }
         public bool isTrigger;
-        public Rigidbody attachedRigidbody { get { return GetComponentInParent<Rigidbody>(); } }
+        public Rigidbody attachedRigidbody { get { return (Rigidbody)gameObjectValue.GetComponentInParent(typeof(Rigidbody)); } }
         internal bool Live { get { return enabledValue && !destroyed && gameObjectValue != null && gameObjectValue.activeInHierarchy; } }
-        public virtual Bounds bounds { get { return new Bounds(transform.position, Vector3.zero); } }
-        internal virtual Vector3 Centre { get { return transform.position; } }
+        internal abstract Vector3 Centre { get; }
         // The point of the shape nearest to p (p itself when inside).
-        public virtual Vector3 ClosestPoint(Vector3 p) { return Centre; }
-        internal virtual bool Cast(Ray ray, float maxDistance, out RaycastHit hit) { hit = new RaycastHit(); return false; }
-        public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) { return Cast(ray, maxDistance, out hitInfo) ; }
+        internal abstract Vector3 ClosestPoint(Vector3 p);
+        internal abstract bool Cast(Ray ray, float maxDistance, out RaycastHit hit);
     }
 
     public class BoxCollider : Collider
@@ -119,18 +94,7 @@ namespace UnityEngine
         public Vector3 size = Vector3.one;
         internal override Vector3 Centre { get { return transform.TransformPoint(center); } }
         internal Vector3 HalfExtents { get { Vector3 s = Vector3.Scale(size, transform.lossyScale) * 0.5f; return new Vector3(Mathf.Abs(s.x), Mathf.Abs(s.y), Mathf.Abs(s.z)); } }
-        public override Bounds bounds
-        {
-            get
-            {
-                Quaternion r = transform.rotation;
-                Vector3 h = HalfExtents, e = Vector3.zero;
-                Vector3[] axes = { r * Vector3.right * h.x, r * Vector3.up * h.y, r * Vector3.forward * h.z };
-                foreach (Vector3 a in axes) e += new Vector3(Mathf.Abs(a.x), Mathf.Abs(a.y), Mathf.Abs(a.z));
-                return new Bounds(Centre, e * 2f);
-            }
-        }
-        public override Vector3 ClosestPoint(Vector3 p)
+        internal override Vector3 ClosestPoint(Vector3 p)
         {
             Vector3 l = transform.InverseTransformPoint(p), min = center - size * 0.5f, max = center + size * 0.5f;
             return transform.TransformPoint(Vector3.Max(Vector3.Min(l, Vector3.Max(min, max)), Vector3.Min(min, max)));
@@ -171,8 +135,7 @@ namespace UnityEngine
         public float radius = 0.5f;
         internal override Vector3 Centre { get { return transform.TransformPoint(center); } }
         internal float WorldRadius { get { Vector3 s = transform.lossyScale; return radius * Mathf.Max(Mathf.Abs(s.x), Mathf.Abs(s.y), Mathf.Abs(s.z)); } }
-        public override Bounds bounds { get { return new Bounds(Centre, Vector3.one * WorldRadius * 2f); } }
-        public override Vector3 ClosestPoint(Vector3 p)
+        internal override Vector3 ClosestPoint(Vector3 p)
         {
             Vector3 c = Centre, d = p - c;
             return d.magnitude <= WorldRadius ? p : c + d.normalized * WorldRadius;
@@ -208,8 +171,6 @@ namespace UnityEngine
     {
         public Vector3 point { get; internal set; }
         public Vector3 normal { get; internal set; }
-        public Collider thisCollider { get; internal set; }
-        public Collider otherCollider { get; internal set; }
     }
 
     public class Collision
@@ -240,7 +201,6 @@ namespace UnityEngine
             layers.Add(layerName);
             return layers.Count - 1;
         }
-        public static string LayerToName(int layer) { return layer >= 0 && layer < layers.Count ? layers[layer] ?? "" : ""; }
         public static int GetMask(params string[] layerNames)
         {
             int m = 0;
@@ -253,11 +213,7 @@ namespace UnityEngine
     {
         public Rigidbody connectedBody { get { return connected; } set { connected = value; configured = false; } }
         public Vector3 anchor { get; set; }
-        public Vector3 connectedAnchor { get; set; }
-        public Vector3 axis { get; set; } = Vector3.right;
-        public bool autoConfigureConnectedAnchor { get; set; } = true;
-        public float breakForce { get; set; } = Mathf.Infinity;
-        public float breakTorque { get; set; } = Mathf.Infinity;
+        internal Vector3 connectedAnchor;
         Rigidbody connected;
         [NonSerialized] internal bool configured;
         internal Vector3 relativePosition;
@@ -269,9 +225,7 @@ namespace UnityEngine
     {
         public float spring { get; set; } = 2f;
         public float damper { get; set; } = 0.2f;
-        public float minDistance { get; set; }
         public float maxDistance { get; set; }
-        public float tolerance { get; set; } = 0.025f;
     }
 
     // Held fast to its connected body (as with every motion locked); unconnected it holds nothing.
@@ -280,23 +234,14 @@ namespace UnityEngine
 
     public static class Physics
     {
-        public const int IgnoreRaycastLayer = 4;
-        public const int DefaultRaycastLayers = ~IgnoreRaycastLayer;
-        public const int AllLayers = -1;
-        public static Vector3 gravity = new Vector3(0, -9.81f, 0);
+        const int DefaultRaycastLayers = ~(1 << 2), AllLayers = -1;
+        static readonly Vector3 gravity = new Vector3(0, -9.81f, 0);
         const float Skin = 0.01f;
 
         static HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
         static Dictionary<Rigidbody, Vector3> impact = new Dictionary<Rigidbody, Vector3>();
-        static HashSet<(Collider, Collider)> ignored = new HashSet<(Collider, Collider)>();
 
-        internal static void Reset() { touching.Clear(); ignored.Clear(); gravity = new Vector3(0, -9.81f, 0); }
-
-        public static void IgnoreCollision(Collider a, Collider b) { IgnoreCollision(a, b, true); }
-        public static void IgnoreCollision(Collider a, Collider b, bool ignore)
-        {
-            if (ignore) { ignored.Add((a, b)); ignored.Add((b, a)); } else { ignored.Remove((a, b)); ignored.Remove((b, a)); }
-        }
+        internal static void Reset() { touching.Clear(); }
 
         static List<Collider> Colliders()
         {
@@ -326,40 +271,22 @@ namespace UnityEngine
         // Nearest non-trigger collider on the layers of layerMask; a ray that starts inside a collider does not hit it.
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
         {
-            RaycastHit[] all = RaycastAll(ray, maxDistance, layerMask);
-            hitInfo = all.Length > 0 ? all[0] : new RaycastHit();
-            return all.Length > 0;
-        }
-        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-        {
-            return RaycastAll(new Ray(origin, direction), maxDistance, layerMask);
-        }
-        public static RaycastHit[] RaycastAll(Ray ray, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-        {
-            var hits = new List<RaycastHit>();
+            hitInfo = new RaycastHit();
+            bool found = false;
             foreach (Collider c in Colliders())
             {
                 RaycastHit h;
-                if (!c.isTrigger && (layerMask & (1 << c.gameObject.layer)) != 0 && c.Cast(ray, maxDistance, out h)) hits.Add(h);
+                if (c.isTrigger || (layerMask & (1 << c.gameObject.layer)) == 0 || !c.Cast(ray, maxDistance, out h)) continue;
+                if (!found || h.distance < hitInfo.distance) hitInfo = h;
+                found = true;
             }
-            hits.Sort((a, b) => a.distance.CompareTo(b.distance));
-            return hits.ToArray();
-        }
-        public static bool Linecast(Vector3 start, Vector3 end, int layerMask = DefaultRaycastLayers)
-        {
-            RaycastHit hit;
-            return Linecast(start, end, out hit, layerMask);
-        }
-        public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo, int layerMask = DefaultRaycastLayers)
-        {
-            return Raycast(new Ray(start, end - start), out hitInfo, (end - start).magnitude, layerMask);
+            return found;
         }
         // Colliders (triggers too) that touch the sphere.
         public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = AllLayers)
         {
             return Colliders().FindAll(c => (layerMask & (1 << c.gameObject.layer)) != 0 && (c.ClosestPoint(position) - position).magnitude <= radius).ToArray();
         }
-        public static bool CheckSphere(Vector3 position, float radius, int layerMask = DefaultRaycastLayers) { return OverlapSphere(position, radius, layerMask).Length > 0; }
 
         // ---- shapes touching ----
         internal static bool Overlap(Collider a, Collider b, float skin)
@@ -370,9 +297,8 @@ namespace UnityEngine
                 return (b.ClosestPoint(c) - c).magnitude <= ((SphereCollider)a).WorldRadius + skin;
             }
             if (b is SphereCollider) return Overlap(b, a, skin);
-            var x = a as BoxCollider;
-            var y = b as BoxCollider;
-            if (x == null || y == null) return false;
+            var x = (BoxCollider)a;
+            var y = (BoxCollider)b;
             // Separating axes of two oriented boxes.
             Quaternion ra = x.transform.rotation, rb = y.transform.rotation;
             Vector3[] ax = { ra * Vector3.right, ra * Vector3.up, ra * Vector3.forward };
@@ -415,7 +341,7 @@ namespace UnityEngine
                 b.pendingAcceleration = b.pendingAngular = Vector3.zero;
                 v *= Mathf.Clamp01(1f - b.drag * dt);
                 w *= Mathf.Clamp01(1f - b.angularDrag * dt);
-                if (w.magnitude > b.maxAngularVelocity) w = w.normalized * b.maxAngularVelocity;
+                if (w.magnitude > 7f) w = w.normalized * 7f; // Unity's default top angular speed
                 RigidbodyConstraints k = b.constraints;
                 if ((k & RigidbodyConstraints.FreezePositionX) != 0) v.x = 0;
                 if ((k & RigidbodyConstraints.FreezePositionY) != 0) v.y = 0;
@@ -457,13 +383,22 @@ namespace UnityEngine
             Vector3 p1 = com + v * dt + turn * (p0 - com);
             Quaternion r1 = turn * r0;
             List<Collider> own = Own(b, colliders);
-            if (own.Count == 0 || !b.detectCollisions) { t.position = p1; t.rotation = r1; return; }
-            List<Collider> others = colliders.FindAll(c => !c.isTrigger && c.attachedRigidbody != b && !own.Exists(o => ignored.Contains((o, c))));
+            List<Collider> others = colliders.FindAll(c => !c.isTrigger && c.attachedRigidbody != b);
             own = own.FindAll(c => !c.isTrigger);
             others = others.FindAll(o => !own.Exists(a => Overlap(a, o, 0f)));
-            t.position = p1; t.rotation = r1;
-            if (own.Count == 0 || !Blocked(own, others)) return;
-            float lo = 0f, hi = 1f;
+            if (own.Count == 0) { t.position = p1; t.rotation = r1; return; }
+            // Samples along the way, no farther apart than half the body's thinnest size, so it does not pass through.
+            float thin = float.MaxValue;
+            foreach (Collider c in own) thin = Mathf.Min(thin, c is SphereCollider ? ((SphereCollider)c).WorldRadius * 2f : Mathf.Min(Mathf.Min(((BoxCollider)c).HalfExtents.x, ((BoxCollider)c).HalfExtents.y), ((BoxCollider)c).HalfExtents.z) * 2f);
+            int steps = Mathf.Clamp(Mathf.CeilToInt((p1 - p0).magnitude / Mathf.Max(thin * 0.5f, 1e-3f)), 1, 64);
+            float lo = 0f, hi = -1f;
+            for (int s = 1; s <= steps && hi < 0; s++)
+            {
+                float f = (float)s / steps;
+                t.position = Vector3.Lerp(p0, p1, f); t.rotation = Quaternion.Slerp(r0, r1, f);
+                if (Blocked(own, others)) hi = f; else lo = f;
+            }
+            if (hi < 0) return;
             for (int i = 0; i < 12; i++)
             {
                 float mid = (lo + hi) * 0.5f;
@@ -483,7 +418,7 @@ namespace UnityEngine
             Vector3 a = j.transform.TransformPoint(j.anchor);
             if (!j.configured)
             {
-                if (j.autoConfigureConnectedAnchor) j.connectedAnchor = other.transform.InverseTransformPoint(a);
+                j.connectedAnchor = other.transform.InverseTransformPoint(a);
                 j.configured = true;
             }
             Vector3 b = other.transform.TransformPoint(j.connectedAnchor);
@@ -528,8 +463,9 @@ namespace UnityEngine
                 for (int k = i + 1; k < colliders.Count; k++)
                 {
                     Collider a = colliders[i], b = colliders[k];
+                    if (a.id > b.id) { a = colliders[k]; b = colliders[i]; }
                     Rigidbody ra = a.attachedRigidbody, rb = b.attachedRigidbody;
-                    if (ra == null && rb == null || ra == rb || ignored.Contains((a, b))) continue;
+                    if (ra == null && rb == null || ra == rb) continue;
                     bool trigger = a.isTrigger || b.isTrigger;
                     if (!trigger && (ra == null || ra.isKinematic) && (rb == null || rb.isKinematic)) continue;
                     if (Overlap(a, b, Skin)) now.Add((a, b));
@@ -565,7 +501,7 @@ namespace UnityEngine
             {
                 collider = other,
                 relativeVelocity = Velocity(other) - Velocity(self),
-                contacts = new[] { new ContactPoint { point = p, normal = n, thisCollider = self, otherCollider = other } }
+                contacts = new[] { new ContactPoint { point = p, normal = n } }
             };
         }
 

@@ -8,60 +8,43 @@ namespace UnityEngine
     {
         public Vector2 sizeDelta { get; set; }
         public Vector2 anchoredPosition { get { return localPosition; } set { localPosition = new Vector3(value.x, value.y, localPosition.z); } }
-        public Vector2 anchorMin { get; set; } = new Vector2(0.5f, 0.5f);
-        public Vector2 anchorMax { get; set; } = new Vector2(0.5f, 0.5f);
         public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
         public Rect rect { get { return new Rect(-pivot.x * sizeDelta.x, -pivot.y * sizeDelta.y, sizeDelta.x, sizeDelta.y); } }
-        public void SetSizeWithCurrentAnchors(RectTransform.Axis axis, float size)
-        {
-            sizeDelta = axis == Axis.Horizontal ? new Vector2(size, sizeDelta.y) : new Vector2(sizeDelta.x, size);
-        }
-        public enum Axis { Horizontal, Vertical }
     }
 }
 
 namespace UnityEngine.UI
 {
-    public class Graphic : UnityEngine.EventSystems.UIBehaviour
-    {
-        public Color color = Color.white;
-        public RectTransform rectTransform { get { return transform as RectTransform; } }
-    }
-    public class MaskableGraphic : Graphic { }
-
-    public class Image : MaskableGraphic
+    public class Image : UnityEngine.EventSystems.UIBehaviour
     {
         public Sprite sprite;
-        public float fillAmount = 1f;
-        public bool preserveAspect;
+        public Color color = Color.white;
     }
 
-    public class Text : MaskableGraphic
-    {
-        public string text = "";
-        public int fontSize = 14;
-    }
-
-    public class LayoutGroup : UnityEngine.EventSystems.UIBehaviour { }
-
-    public class GridLayoutGroup : LayoutGroup
+    public class GridLayoutGroup : UnityEngine.EventSystems.UIBehaviour
     {
         public enum Constraint { Flexible, FixedColumnCount, FixedRowCount }
         public Vector2 cellSize = new Vector2(100, 100);
         public Vector2 spacing;
         public Constraint constraint;
         public int constraintCount = 2;
+
+        // Lays the active children out in cells, constraintCount to a row, from the upper left corner of the rectangle.
+        void LateUpdate()
+        {
+            var children = new System.Collections.Generic.List<Transform>();
+            for (int i = 0; i < transform.childCount; i++)
+                if (transform.GetChild(i).gameObject.activeSelf) children.Add(transform.GetChild(i));
+            Rect r = ((RectTransform)transform).rect;
+            Vector2 step = cellSize + spacing;
+            for (int i = 0; i < children.Count; i++)
+                children[i].localPosition = new Vector3(r.x + cellSize.x / 2 + i % constraintCount * step.x, r.y + r.height - cellSize.y / 2 - i / constraintCount * step.y, children[i].localPosition.z);
+        }
     }
 
-    public class Selectable : UnityEngine.EventSystems.UIBehaviour
-    {
-        public bool interactable = true;
-    }
-
-    public class Scrollbar : Selectable
+    public class Scrollbar : UnityEngine.EventSystems.UIBehaviour
     {
         float valueField;
         public float value { get { return valueField; } set { valueField = Mathf.Clamp01(value); } }
-        public float size = 0.2f;
     }
 }

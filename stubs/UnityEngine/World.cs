@@ -10,17 +10,6 @@ namespace UnityEngine
     {
         internal static List<GameObject> objects = new List<GameObject>();
         internal static List<Object> pendingDestroy = new List<Object>();
-        internal static List<Timer> timers = new List<Timer>();
-
-        internal class Timer
-        {
-            internal MonoBehaviour owner;
-            internal string method;
-            internal float repeat;
-            internal Coroutine coroutine;
-            internal float at;
-            internal object waitFor;
-        }
 
         internal static void Clear()
         {
@@ -28,7 +17,6 @@ namespace UnityEngine
                 if (go.transformValue.parentValue == null) DestroyNow(go);
             objects.Clear();
             pendingDestroy.Clear();
-            timers.Clear();
         }
 
         // Brings each component of go's subtree (or the one component) to its due state: Awake once its object
@@ -91,7 +79,6 @@ namespace UnityEngine
             if (c.live) { c.live = false; Messages.Call(c, "OnDisable", null, false); }
             if (c.awoken) Messages.Call(c, "OnDestroy", null, false);
             c.destroyed = true;
-            timers.RemoveAll(t => t.owner == c);
         }
 
         internal static void DestroyDue()
@@ -114,8 +101,11 @@ namespace UnityEngine
         {
             List<MonoBehaviour> due;
             while ((due = Live().FindAll(c => !c.started)).Count > 0)
+            {
+                due.Sort((a, b) => a.id.CompareTo(b.id));
                 foreach (MonoBehaviour c in due)
                     if (c.live && !c.started) { c.started = true; Messages.Call(c, "Start", null, false); }
+            }
         }
 
         internal static void Call(string name)
@@ -128,43 +118,12 @@ namespace UnityEngine
         {
             foreach (MonoBehaviour c in Live()) if (c.live) Messages.Call(c, name, arg, true);
         }
-
-        // Invoke timers and coroutines whose time has come.
-        internal static void RunTimers(bool endOfFrame)
-        {
-            foreach (Timer t in timers.ToArray())
-            {
-                if (!timers.Contains(t) || t.owner.destroyed || !t.owner.live) continue;
-                if (endOfFrame != (t.waitFor is WaitForEndOfFrame)) continue;
-                if (t.waitFor is Coroutine && !((Coroutine)t.waitFor).done) continue;
-                if (t.waitFor is WWW && !((WWW)t.waitFor).isDone) continue;
-                if (t.at > Time.time + 1e-5f) continue;
-                if (t.method != null)
-                {
-                    if (t.repeat >= 0) t.at += Mathf.Max(t.repeat, Time.deltaTime); else timers.Remove(t);
-                    Messages.Call(t.owner, t.method, null, false);
-                }
-                else Advance(t);
-            }
-        }
-
-        internal static void Advance(Timer t)
-        {
-            bool more;
-            try { more = t.coroutine.routine.MoveNext(); }
-            catch (Exception x) { Host.Log.Add(x.GetType().Name + ": " + x.Message + "\n" + x.StackTrace); more = false; }
-            if (!more) { t.coroutine.done = true; timers.Remove(t); return; }
-            object y = t.coroutine.routine.Current;
-            t.waitFor = y;
-            t.at = y is WaitForSeconds ? Time.time + ((WaitForSeconds)y).seconds : Time.time + 1e-4f;
-            if (y is IEnumerator) { t.waitFor = t.owner.StartCoroutine((IEnumerator)y); t.at = -1; }
-        }
     }
 
     // Instantiate: the copy of an object with its children and components as Unity serialises them.
     internal static class Cloner
     {
-        internal static Object Clone(Object original, Vector3? position, Quaternion? rotation, Transform parent)
+        internal static Object Clone(Object original, Vector3? position, Quaternion? rotation)
         {
             GameObject go = original as GameObject ?? (original is Component ? ((Component)original).gameObjectValue : null);
             if (go == null)
@@ -179,7 +138,6 @@ namespace UnityEngine
             foreach (var pair in new List<KeyValuePair<object, object>>(map))
                 if (pair.Key is Component && !(pair.Key is Transform))
                     CopyFields(pair.Key, pair.Value, map, IsEngineType(pair.Key.GetType()), 0);
-            if (parent != null) clone.transformValue.SetParent(parent, false);
             if (position.HasValue) clone.transformValue.position = position.Value;
             if (rotation.HasValue) clone.transformValue.rotation = rotation.Value;
             World.Refresh(clone);
@@ -202,7 +160,7 @@ namespace UnityEngine
                 if (c is Transform || c.destroyed) continue;
                 var nc = (Component)Activator.CreateInstance(c.GetType(), true);
                 nc.gameObjectValue = clone;
-                if (c is Behaviour) SetEnabled((Behaviour)nc, ((Behaviour)c).enabled);
+                if (c is Behaviour) ((Behaviour)nc).enabledValue = ((Behaviour)c).enabledValue;
                 clone.components.Add(nc);
                 map[c] = nc;
             }
@@ -213,11 +171,6 @@ namespace UnityEngine
                 t.children.Add(cc.transformValue);
             }
             return clone;
-        }
-
-        static void SetEnabled(Behaviour b, bool value)
-        {
-            typeof(Behaviour).GetField("enabledValue", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(b, value);
         }
 
         static bool IsEngineType(Type t) { return t.Assembly == typeof(Object).Assembly && t.Namespace != null && t.Namespace.StartsWith("UnityEngine"); }

@@ -7,7 +7,7 @@ public class uScriptEvent : MonoBehaviour
 {
 }
 
-// uScriptStart at Start, uScriptLateStart on the frame after.
+// uScriptStart once the Starts of its frame have run (so the graphs have found their objects), uScriptLateStart on the frame after.
 public class uScript_Global : uScriptEvent
 {
     public delegate void uScriptEventHandler(object sender, EventArgs args);
@@ -17,18 +17,14 @@ public class uScript_Global : uScriptEvent
 
     private int m_UpdatesSinceStart;
 
-    void Start()
+    void Update()
     {
-        if (uScriptStart != null)
+        // The first Update runs in the frame of Start, after every Start of that frame; the second is the frame after.
+        m_UpdatesSinceStart++;
+        if (m_UpdatesSinceStart == 1 && uScriptStart != null)
         {
             uScriptStart(this, EventArgs.Empty);
         }
-    }
-
-    void Update()
-    {
-        // The first Update runs in the frame of Start; the second is the frame after.
-        m_UpdatesSinceStart++;
         if (m_UpdatesSinceStart == 2 && uScriptLateStart != null)
         {
             uScriptLateStart(this, EventArgs.Empty);
