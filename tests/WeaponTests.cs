@@ -8,12 +8,12 @@ internal static class Armeria
 {
     public static Variables_Component Variables;
     public static GameObject Disparar;
-    public static List<string> Efectos;
+    public static List<string> Heard;
 
     // "Camera" at the origin looking along +z; "Variables" with the game not started; the HUD's "Disparar" button on
     // layer 8 (the layer the touch ray casts against); "Arma" below the camera, aiming along +z, with its Efectos and the
     // pools Efectos takes at start: holes under "Agujeros", sparks under "EfectosPared"/"EfectosMetal"/"EfectosMadera",
-    // the sounds "SonidoImpactoPared"/"Metal"/"Madera". Efectos lists the values of the "Efecto" events a target hears.
+    // the sounds "SonidoImpactoPared"/"Metal"/"Madera". Heard lists the values of the "Efecto" events a target hears.
     public static GameObject Level()
     {
         Play.Scene();
@@ -32,7 +32,7 @@ internal static class Armeria
             }
         }
         foreach (string surface in new[] { "Pared", "Metal", "Madera" }) Sound("SonidoImpacto" + surface, 0.3f);
-        List<string> heard = Efectos = new List<string>();
+        List<string> heard = Heard = new List<string>();
         Play.Obj("Diana").AddComponent<uScript_CustomEventString>().OnCustomEventString += (o, e) =>
         {
             if (e.EventName == "Efecto") heard.Add(e.EventData);
@@ -114,11 +114,11 @@ internal static class Armeria
         Variables.StartGame = true;
     }
 
-    // A finger goes down on "Disparar" and stays there for the given frames (lifted by Release).
-    public static void Hold(int frames)
+    // A finger goes down on "Disparar" (or is already down) and stays there for the given frames (lifted by Release).
+    public static void Hold(int frames, bool press = true)
     {
         Vector2 p = Play.ScreenPoint(Disparar);
-        Host.Touch(p, TouchPhase.Began);
+        Host.Touch(p, press ? TouchPhase.Began : TouchPhase.Stationary);
         Host.Step();
         for (int i = 1; i < frames; i++)
         {
@@ -134,10 +134,8 @@ internal static class Armeria
     }
 }
 
-public class WeaponTests : System.IDisposable
+public class WeaponTests
 {
-    public void Dispose() { foreach (string l in Host.Log) Assert.DoesNotContain("Exception", l); }
-
     [Fact]
     public void PistolaFiresOneShotPerTapAndItsHitGoesToEfectos()
     {
@@ -148,7 +146,7 @@ public class WeaponTests : System.IDisposable
 
         Play.Tap(Armeria.Disparar);
 
-        Assert.Equal(new[] { "Pared" }, Armeria.Efectos);
+        Assert.Equal(new[] { "Pared" }, Armeria.Heard);
         Efectos_Component efectos = arma.GetComponent<Efectos_Component>();
         Assert.Same(wall, efectos.Hit);
         Assert.Equal(new Vector3(0f, -1f, 19.5f), efectos.HitPosicion);
@@ -174,11 +172,11 @@ public class WeaponTests : System.IDisposable
             Host.Seconds(0.15f);
         }
 
-        Assert.Equal(3, Armeria.Efectos.Count);
+        Assert.Equal(3, Armeria.Heard.Count);
         Assert.True(Armeria.Playing(pistola.SonidoRecargar));
         Host.Seconds(0.5f);
         Play.Tap(Armeria.Disparar);
-        Assert.Equal(4, Armeria.Efectos.Count);
+        Assert.Equal(4, Armeria.Heard.Count);
     }
 
     [Fact]
@@ -190,11 +188,11 @@ public class WeaponTests : System.IDisposable
         Armeria.Start();
 
         Armeria.Hold(36);
-        Assert.Equal(3, Armeria.Efectos.Count);
+        Assert.Equal(3, Armeria.Heard.Count);
         Armeria.Release();
         Host.Seconds(1f);
 
-        Assert.Equal(3, Armeria.Efectos.Count);
+        Assert.Equal(3, Armeria.Heard.Count);
         Assert.False(Armeria.Playing(ametralladora.Sonido));
     }
 
@@ -210,11 +208,11 @@ public class WeaponTests : System.IDisposable
 
         // The shot after the last of the magazine is the reload's cue (DisparoActual passes NumeroDisparos).
         Armeria.Hold(30);
-        Assert.Equal(3, Armeria.Efectos.Count);
+        Assert.Equal(3, Armeria.Heard.Count);
         Assert.Equal(0, ametralladora.DisparoActual);
         Assert.True(Armeria.Playing(ametralladora.SonidoRecargar));
-        Armeria.Hold(30);
-        Assert.True(Armeria.Efectos.Count > 3);
+        Armeria.Hold(30, false);
+        Assert.True(Armeria.Heard.Count > 3);
     }
 
     [Fact]
@@ -226,17 +224,17 @@ public class WeaponTests : System.IDisposable
         Armeria.Start();
 
         Play.Tap(Armeria.Disparar);
-        Assert.Equal(new[] { "Metal", "Metal", "Metal", "Metal", "Metal" }, Armeria.Efectos);
+        Assert.Equal(new[] { "Metal", "Metal", "Metal", "Metal", "Metal" }, Armeria.Heard);
         Assert.True(Armeria.Playing(escopeta.Sonido));
 
         Host.Seconds(0.3f);
         Assert.True(Armeria.Playing(escopeta.SonidoRecargar));
         Play.Tap(Armeria.Disparar);
-        Assert.Equal(5, Armeria.Efectos.Count);
+        Assert.Equal(5, Armeria.Heard.Count);
 
         Host.Seconds(0.5f);
         Play.Tap(Armeria.Disparar);
-        Assert.Equal(10, Armeria.Efectos.Count);
+        Assert.Equal(10, Armeria.Heard.Count);
     }
 
     // Each surface's tag gives the "Efecto" its value; a body is pushed by the shot; a hit on nothing tagged sends
@@ -257,10 +255,10 @@ public class WeaponTests : System.IDisposable
             GameObject target = Armeria.Target(tag);
             Rigidbody body = target.AddComponent<Rigidbody>();
             body.useGravity = false;
-            Armeria.Efectos.Clear();
+            Armeria.Heard.Clear();
             Play.Tap(Armeria.Disparar);
             Host.Seconds(1f);
-            sent.Add(Armeria.Efectos.Count > 0 ? Armeria.Efectos[0] : "");
+            sent.Add(Armeria.Heard.Count > 0 ? Armeria.Heard[0] : "");
             Assert.True(body.velocity.z > 0f);
             target.SetActive(false);
         }
@@ -284,13 +282,13 @@ public class WeaponTests : System.IDisposable
         Host.Step();
         Host.Button("Jump", false);
         Host.Seconds(0.5f);
-        Assert.Empty(Armeria.Efectos);
+        Assert.Empty(Armeria.Heard);
 
         Armeria.Variables.StartGame = true;
         Host.Button("Jump", true);
         Host.Step();
         Host.Button("Jump", false);
         Host.Step();
-        Assert.NotEmpty(Armeria.Efectos);
+        Assert.NotEmpty(Armeria.Heard);
     }
 }

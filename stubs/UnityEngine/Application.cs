@@ -1,7 +1,6 @@
 // Stand-in of the Unity engine (a host that can't be had here): Application, SceneManager, PlayerPrefs and Debug.
 using System;
 using System.Collections.Generic;
-using UnityEngine.SceneManagement;
 
 namespace UnityEngine
 {
@@ -54,7 +53,6 @@ namespace UnityEngine
         public static void OpenURL(string url) { Host.OpenedUrls.Add(url); }
         public static void Quit() { Host.QuitCalled = true; }
         public static void LoadLevel(string name) { Load(name); }
-        public static void LoadLevel(int index) { Load(index < levels.Count ? levels[index] : index.ToString()); }
 
         // The load is recorded now and takes place at the end of the frame: the scene's objects stay
         // (no scene is written), and every live component hears OnLevelWasLoaded.

@@ -215,7 +215,7 @@ namespace UnityEngine
         public Vector3 anchor { get; set; }
         internal Vector3 connectedAnchor;
         Rigidbody connected;
-        [NonSerialized] internal bool configured;
+        [NonSerialized] internal bool configured, reversed;
         internal Vector3 relativePosition;
         internal Quaternion relativeRotation;
     }
@@ -432,19 +432,25 @@ namespace UnityEngine
             if (own != null) own.AddForce(-f, ForceMode.Force);
         }
 
+        // The joint's body follows the connected one; a kinematic body is not moved by its joint, so then the connected
+        // body follows it (and two kinematic bodies stay as they are).
         static void Hold(Joint j)
         {
-            Transform t = j.transform, o = j.connectedBody.transform;
-            if (!j.configured)
+            Rigidbody own = j.GetComponent<Rigidbody>(), other = j.connectedBody;
+            bool reverse = own != null && own.isKinematic;
+            if (reverse && other.isKinematic) return;
+            Transform t = reverse ? other.transform : j.transform, o = reverse ? j.transform : other.transform;
+            if (!j.configured || j.reversed != reverse)
             {
                 j.relativePosition = o.InverseTransformPoint(t.position);
                 j.relativeRotation = Quaternion.Inverse(o.rotation) * t.rotation;
                 j.configured = true;
+                j.reversed = reverse;
             }
             t.position = o.TransformPoint(j.relativePosition);
             t.rotation = o.rotation * j.relativeRotation;
-            Rigidbody own = j.GetComponent<Rigidbody>();
-            if (own != null) { own.velocity = j.connectedBody.velocity; own.angularVelocity = j.connectedBody.angularVelocity; }
+            Rigidbody held = reverse ? other : own, by = reverse ? own : other;
+            if (held != null) { held.velocity = by.velocity; held.angularVelocity = by.angularVelocity; }
         }
 
         static Vector3 Velocity(Collider c)

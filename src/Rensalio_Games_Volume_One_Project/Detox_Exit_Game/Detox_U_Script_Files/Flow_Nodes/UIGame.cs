@@ -769,9 +769,14 @@ public partial class UIGame : uScriptLogic
         logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_3.In(logic_uScriptAct_OnInputEventFilter_KeyCode_3);
         bool test_0 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_3.KeyDown;
         bool test_1 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_3.KeyUp;
+        bool test_2 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_3.KeyHeld;
         if (true == test_0) 
         {
             Relay_In_9();
+        }
+        if (true == test_2) 
+        {
+            Relay_In_154();
         }
         if (true == test_1) 
         {
