@@ -1,62 +1,37 @@
-// Replacement of a uScript node: uScriptAct_InterpolateFloatLinearSmooth, moves a float from a start to an end value over game time (through uScript_Lerper), pumped by Driven.
+// Replacement of a uScript node: uScriptAct_InterpolateFloatLinearSmooth, moves a float from a start to an end value over game time, pumped by Driven (the Vector3 node's work on x).
 using UnityEngine;
 
 public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
 {
-    private uScript_Lerper m_Lerper = new uScript_Lerper();
-    private float m_Current;
-    private bool m_Running;
-    private bool m_Done;
+    private uScriptAct_InterpolateVector3LinearSmooth m_Node = new uScriptAct_InterpolateVector3LinearSmooth();
+    private Vector3 m_Current;
 
-    public bool Started { get; private set; }
-    public bool Finished { get; private set; }
+    public bool Started { get { return m_Node.Started; } }
+    public bool Finished { get { return m_Node.Finished; } }
 
     public void Begin(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
     {
-        m_Lerper.Set(startValue, endValue, time, loopType, loopDelay, smooth, loopCount);
-        m_Current = startValue;
-        m_Running = true;
-        m_Done = false;
-        Started = true;
-        Finished = false;
-        currentValue = m_Current;
+        m_Node.Begin(new Vector3(startValue, 0, 0), new Vector3(endValue, 0, 0), time, loopType, loopDelay, smooth, loopCount, out m_Current);
+        currentValue = m_Current.x;
     }
 
     public void Stop(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
     {
-        m_Lerper.Stop();
-        m_Running = false;
-        Started = false;
-        Finished = false;
-        currentValue = m_Current;
+        m_Node.Stop(Vector3.zero, Vector3.zero, time, loopType, loopDelay, smooth, loopCount, out m_Current);
+        currentValue = m_Current.x;
     }
 
     public void Resume(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
     {
-        m_Lerper.Resume();
-        m_Running = !m_Done;
-        Started = false;
-        Finished = false;
-        currentValue = m_Current;
+        m_Node.Resume(Vector3.zero, Vector3.zero, time, loopType, loopDelay, smooth, loopCount, out m_Current);
+        currentValue = m_Current.x;
     }
 
     // Advances one frame; true while running and on the frame it finishes (then Finished is true).
     public bool Driven(out float currentValue)
     {
-        Started = false;
-        Finished = false;
-        if (!m_Running)
-        {
-            currentValue = m_Current;
-            return false;
-        }
-        if (m_Lerper.Step(Time.deltaTime, out m_Current))
-        {
-            m_Running = false;
-            m_Done = true;
-            Finished = true;
-        }
-        currentValue = m_Current;
-        return true;
+        bool running = m_Node.Driven(out m_Current);
+        currentValue = m_Current.x;
+        return running;
     }
 }

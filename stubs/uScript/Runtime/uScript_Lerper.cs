@@ -1,10 +1,9 @@
 // Replacement of the uScript runtime: uScript_Lerper, the interpolation over game time behind the Interpolate*LinearSmooth nodes.
 //
 // API (a plain object; a node keeps one and pumps it from its Driven socket):
-//   Set(float start, float end, float time, LoopType loopType, float loopDelay, bool smooth, int loopCount)
-//   Set(Vector3 start, Vector3 end, ...same...)   starts again from start (the node's Begin).
+//   Set(Vector3 start, Vector3 end, float time, LoopType loopType, float loopDelay, bool smooth, int loopCount)
+//                                                   starts again from start (the node's Begin).
 //   Stop() / Resume()                               holds the time / lets it run on (the node's Stop and Resume).
-//   bool Step(float deltaTime, out float value)
 //   bool Step(float deltaTime, out Vector3 value)   advances the time by deltaTime (unless stopped; pass Time.deltaTime)
 //                                                   and gives the current value; returns true once finished.
 // One pass goes from start to end in `time` seconds (eased in and out with smooth), then holds `loopDelay` seconds.
@@ -29,11 +28,6 @@ public class uScript_Lerper
     private float m_Elapsed;
     private bool m_Running;
 
-    public void Set(float start, float end, float time, LoopType loopType, float loopDelay, bool smooth, int loopCount)
-    {
-        Set(new Vector3(start, 0, 0), new Vector3(end, 0, 0), time, loopType, loopDelay, smooth, loopCount);
-    }
-
     public void Set(Vector3 start, Vector3 end, float time, LoopType loopType, float loopDelay, bool smooth, int loopCount)
     {
         m_Start = start;
@@ -55,14 +49,6 @@ public class uScript_Lerper
     public void Resume()
     {
         m_Running = true;
-    }
-
-    public bool Step(float deltaTime, out float value)
-    {
-        Vector3 v;
-        bool finished = Step(deltaTime, out v);
-        value = v.x;
-        return finished;
     }
 
     public bool Step(float deltaTime, out Vector3 value)
