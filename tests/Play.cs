@@ -1,4 +1,4 @@
-// Helpers of the tests: a new scene with its uScript master and camera, objects laid out by name, and taps on them.
+// Helpers of the tests: a new scene with its uScript master and camera, objects laid out by name, taps on them, and the events sent.
 using UnityEngine;
 using Xunit;
 
@@ -47,17 +47,6 @@ public static class Play
         Host.Touch(p, TouchPhase.Began);
         Host.Step();
         Host.Touch(p, TouchPhase.Ended);
-        Host.Step();
-    }
-
-    // The mouse goes to the object, presses for a frame and lets go.
-    public static void Click(GameObject go)
-    {
-        Vector2 p = ScreenPoint(go);
-        Host.Mouse(new Vector3(p.x, p.y, 0f));
-        Host.MouseButton(0, true);
-        Host.Step();
-        Host.MouseButton(0, false);
         Host.Step();
     }
 

@@ -161,13 +161,9 @@ namespace UnityEngine
 
         public static Touch[] touches { get { return touchList.ToArray(); } }
         public static int touchCount { get { return touchList.Count; } }
-        public static Touch GetTouch(int index) { return touchList[index]; }
         public static DeviceOrientation deviceOrientation { get; internal set; }
 
         public static Vector3 mousePosition { get { return mousePositionValue; } }
-        public static bool GetMouseButton(int button) { return mouseButtons.held.Contains("mouse" + button); }
-        public static bool GetMouseButtonDown(int button) { return mouseButtons.down.Contains("mouse" + button); }
-        public static bool GetMouseButtonUp(int button) { return mouseButtons.up.Contains("mouse" + button); }
 
         // which: 0 held, 1 down this frame, 2 up this frame; Mouse0..Mouse6 read the mouse buttons.
         static bool Is(int which, KeyCode key)
