@@ -96,7 +96,6 @@ namespace UnityEngine.SceneManagement
 
     public static class SceneManager
     {
-        public static void LoadScene(string sceneName) { Application.LoadLevel(sceneName); }
         public static void LoadScene(string sceneName, LoadSceneMode mode) { Application.LoadLevel(sceneName); }
     }
 }

@@ -160,7 +160,6 @@ namespace UnityEngine
         }
 
         public static Touch[] touches { get { return touchList.ToArray(); } }
-        public static int touchCount { get { return touchList.Count; } }
         public static DeviceOrientation deviceOrientation { get; internal set; }
 
         public static Vector3 mousePosition { get { return mousePositionValue; } }
@@ -179,8 +178,6 @@ namespace UnityEngine
 
         public static float GetAxis(string axisName) { float v; return axes.TryGetValue(axisName, out v) ? v : 0f; }
         public static bool GetButton(string buttonName) { return buttons.held.Contains(buttonName); }
-        public static bool GetButtonDown(string buttonName) { return buttons.down.Contains(buttonName); }
-        public static bool GetButtonUp(string buttonName) { return buttons.up.Contains(buttonName); }
     }
 
     public enum KeyCode

@@ -19,7 +19,6 @@ namespace UnityEngine
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
-        public float volume = 1f;
         public bool loop;
         public bool playOnAwake = true;
         [NonSerialized] bool playing;
@@ -36,7 +35,7 @@ namespace UnityEngine
         public static float volume = 1f;
     }
 
-    // Plays until stopped (for its duration when not looping); Emit counts the particles let out.
+    // Plays until stopped (for its duration when not looping).
     public class ParticleSystem : Component
     {
         public float duration = 5f;
@@ -44,20 +43,14 @@ namespace UnityEngine
         public bool playOnAwake = true;
         [NonSerialized] bool playing;
         [NonSerialized] float startedAt;
-        [NonSerialized] int emitted;
 
         public bool isPlaying { get { return playing && (loop || Time.time - startedAt < duration); } }
-        public int particleCount { get { return emitted; } }
         public void Play() { playing = true; startedAt = Time.time; }
         public void Stop() { playing = false; }
-        public void Emit(int count) { emitted += count; }
         internal override void EngineAwake() { if (playOnAwake) Play(); }
     }
 
-    public class Shader : Object
-    {
-        public static Shader Find(string name) { return new Shader { name = name }; }
-    }
+    public class Shader : Object { }
 
     public class Material : Object
     {
@@ -69,23 +62,11 @@ namespace UnityEngine
         Material() { }
     }
 
-    // material / materials hand out the renderer's own copies (made on first use), as in Unity; shared* the originals.
+    // materials hands out the renderer's own copies (made on first use), as in Unity; sharedMaterials the originals.
     public class Renderer : Component
     {
-        bool enabledValue = true;
-        public bool enabled { get { return enabledValue; } set { enabledValue = value; } }
         public Material[] sharedMaterials = new Material[0];
         [NonSerialized] bool instanced;
-        public Material sharedMaterial
-        {
-            get { return sharedMaterials.Length > 0 ? sharedMaterials[0] : null; }
-            set { if (sharedMaterials.Length == 0) sharedMaterials = new Material[1]; sharedMaterials[0] = value; instanced = false; }
-        }
-        public Material material
-        {
-            get { return materials.Length > 0 ? materials[0] : null; }
-            set { if (sharedMaterials.Length == 0) sharedMaterials = new Material[1]; sharedMaterials[0] = value; }
-        }
         public Material[] materials
         {
             get
@@ -166,7 +147,6 @@ namespace UnityEngine
     public class WWWForm
     {
         internal List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
-        public void AddField(string fieldName, string value) { fields.Add(new KeyValuePair<string, string>(fieldName, value)); }
     }
 
     // Fetches over HTTP in the background; what came back shows from the next frame the host steps.
@@ -178,7 +158,6 @@ namespace UnityEngine
         byte[] data;
         public bool isDone { get; private set; }
         public string error { get; private set; }
-        public byte[] bytes { get { return data ?? new byte[0]; } }
         public string text { get { return data == null ? "" : System.Text.Encoding.UTF8.GetString(data); } }
         public Texture2D texture
         {

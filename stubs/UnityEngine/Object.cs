@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace UnityEngine
 {
     [AttributeUsage(AttributeTargets.Class)]
-    public class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } public AddComponentMenu(string menuName, int order) { } }
+    public class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
     public class HideInInspector : Attribute { }
     [AttributeUsage(AttributeTargets.Field)]
@@ -43,9 +43,7 @@ namespace UnityEngine
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
 
         public static Object Instantiate(Object original) { return Cloner.Clone(original, null, null); }
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) { return Cloner.Clone(original, position, rotation); }
         public static T Instantiate<T>(T original) where T : Object { return (T)Cloner.Clone(original, null, null); }
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object { return (T)Cloner.Clone(original, position, rotation); }
 
         public static Object[] FindObjectsOfType(Type type)
         {
@@ -62,8 +60,6 @@ namespace UnityEngine
         public static T[] FindObjectsOfType<T>() where T : Object { return Array.ConvertAll(FindObjectsOfType(typeof(T)), o => (T)o); }
     }
 
-    public class ScriptableObject : Object { }
-
     public sealed class GameObject : Object
     {
         [NonSerialized] internal List<Component> components = new List<Component>();
@@ -72,7 +68,6 @@ namespace UnityEngine
         public string tag = "Untagged";
         public int layer;
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, new Type[0]) { }
         public GameObject(string name, params Type[] components)
         {
@@ -94,7 +89,6 @@ namespace UnityEngine
         }
 
         public Transform transform { get { return transformValue; } }
-        public GameObject gameObject { get { return this; } }
         public bool activeSelf { get { return activeSelfValue; } }
         public bool activeInHierarchy
         {
@@ -146,23 +140,6 @@ namespace UnityEngine
             return null;
         }
 
-        public void SendMessage(string methodName) { Messages.Send(this, methodName, null, false); }
-        public void SendMessage(string methodName, object value) { Messages.Send(this, methodName, value, true); }
-        public void SendMessageUpwards(string methodName) { SendMessageUpwards(methodName, null, false); }
-        public void SendMessageUpwards(string methodName, object value) { SendMessageUpwards(methodName, value, true); }
-        void SendMessageUpwards(string methodName, object value, bool hasValue)
-        {
-            for (Transform t = transformValue; t != null; t = t.parentValue) Messages.Send(t.gameObjectValue, methodName, value, hasValue);
-        }
-        public void BroadcastMessage(string methodName) { Broadcast(methodName, null, false); }
-        public void BroadcastMessage(string methodName, object parameter) { Broadcast(methodName, parameter, true); }
-        void Broadcast(string methodName, object value, bool hasValue)
-        {
-            if (!activeInHierarchy) return;
-            Messages.Send(this, methodName, value, hasValue);
-            foreach (Transform c in transformValue.children.ToArray()) c.gameObjectValue.Broadcast(methodName, value, hasValue);
-        }
-
         // Active objects only; "A/B" finds child B of an active A ("/A/B": A is a root).
         public static GameObject Find(string name)
         {
@@ -193,20 +170,9 @@ namespace UnityEngine
         public GameObject gameObject { get { return gameObjectValue; } }
         public Transform transform { get { return gameObjectValue.transformValue; } }
         public override string name { get { return gameObjectValue.name; } set { gameObjectValue.name = value; } }
-        public string tag { get { return gameObjectValue.tag; } set { gameObjectValue.tag = value; } }
         public bool active { get { return gameObjectValue.active; } set { gameObjectValue.active = value; } }
-        public bool CompareTag(string tag) { return gameObjectValue.tag == tag; }
         internal virtual void EngineAwake() { }
 
-        public Component GetComponent(Type type) { return gameObjectValue.GetComponent(type); }
         public T GetComponent<T>() { return gameObjectValue.GetComponent<T>(); }
-        public Component GetComponent(string type) { return gameObjectValue.GetComponent(type); }
-
-        public void SendMessage(string methodName) { gameObjectValue.SendMessage(methodName); }
-        public void SendMessage(string methodName, object value) { gameObjectValue.SendMessage(methodName, value); }
-        public void SendMessageUpwards(string methodName) { gameObjectValue.SendMessageUpwards(methodName); }
-        public void SendMessageUpwards(string methodName, object value) { gameObjectValue.SendMessageUpwards(methodName, value); }
-        public void BroadcastMessage(string methodName) { gameObjectValue.BroadcastMessage(methodName); }
-        public void BroadcastMessage(string methodName, object parameter) { gameObjectValue.BroadcastMessage(methodName, parameter); }
     }
 }

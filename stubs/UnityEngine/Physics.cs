@@ -27,7 +27,6 @@ namespace UnityEngine
         public Vector3 centerOfMass { get; set; }
         internal Vector3 worldCenterOfMass { get { return transform.TransformPoint(centerOfMass); } }
         public Vector3 position { get { return transform.position; } set { transform.position = value; } }
-        public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
 
         // Forces wait for the next fixed step (per unit of time); impulses change the velocity at once.
         internal Vector3 pendingAcceleration, pendingAngular;
@@ -163,8 +162,6 @@ namespace UnityEngine
         public Vector3 normal { get; set; }
         public float distance { get; set; }
         public Collider collider { get { return colliderValue; } }
-        public Transform transform { get { return colliderValue == null ? null : colliderValue.transform; } }
-        public Rigidbody rigidbody { get { return colliderValue == null ? null : colliderValue.attachedRigidbody; } }
     }
 
     public struct ContactPoint
@@ -185,28 +182,10 @@ namespace UnityEngine
 
     public struct LayerMask
     {
-        static string[] names = { "Default", "TransparentFX", "Ignore Raycast", null, "Water", "UI" };
-        static readonly List<string> layers = new List<string>(names);
         int mask;
         public int value { get { return mask; } set { mask = value; } }
         public static implicit operator int(LayerMask m) { return m.mask; }
         public static implicit operator LayerMask(int i) { return new LayerMask { mask = i }; }
-        // A name never seen takes the next free user layer (8 on), so that names given by a scene stay consistent.
-        public static int NameToLayer(string layerName)
-        {
-            int i = layers.IndexOf(layerName);
-            if (i >= 0) return i;
-            while (layers.Count < 8) layers.Add(null);
-            if (layers.Count >= 32) return -1;
-            layers.Add(layerName);
-            return layers.Count - 1;
-        }
-        public static int GetMask(params string[] layerNames)
-        {
-            int m = 0;
-            foreach (string n in layerNames) { int l = NameToLayer(n); if (l >= 0) m |= 1 << l; }
-            return m;
-        }
     }
 
     public class Joint : Component
@@ -254,19 +233,9 @@ namespace UnityEngine
         }
 
         // ---- queries ----
-        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-        {
-            RaycastHit hit;
-            return Raycast(new Ray(origin, direction), out hit, maxDistance, layerMask);
-        }
         public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
         {
             return Raycast(new Ray(origin, direction), out hitInfo, maxDistance, layerMask);
-        }
-        public static bool Raycast(Ray ray, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-        {
-            RaycastHit hit;
-            return Raycast(ray, out hit, maxDistance, layerMask);
         }
         // Nearest non-trigger collider on the layers of layerMask; a ray that starts inside a collider does not hit it.
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)

@@ -3,11 +3,10 @@ using System;
 
 namespace UnityEngine
 {
-    // The rectangle is sizeDelta in size, placed at anchoredPosition, around its pivot (anchors taken as one point).
+    // The rectangle is sizeDelta in size, around its pivot (anchors taken as one point).
     public class RectTransform : Transform
     {
         public Vector2 sizeDelta { get; set; }
-        public Vector2 anchoredPosition { get { return localPosition; } set { localPosition = new Vector3(value.x, value.y, localPosition.z); } }
         public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
         public Rect rect { get { return new Rect(-pivot.x * sizeDelta.x, -pivot.y * sizeDelta.y, sizeDelta.x, sizeDelta.y); } }
     }
@@ -18,15 +17,12 @@ namespace UnityEngine.UI
     public class Image : UnityEngine.EventSystems.UIBehaviour
     {
         public Sprite sprite;
-        public Color color = Color.white;
     }
 
     public class GridLayoutGroup : UnityEngine.EventSystems.UIBehaviour
     {
-        public enum Constraint { Flexible, FixedColumnCount, FixedRowCount }
         public Vector2 cellSize = new Vector2(100, 100);
         public Vector2 spacing;
-        public Constraint constraint;
         public int constraintCount = 2;
 
         // Lays the active children out in cells, constraintCount to a row, from the upper left corner of the rectangle.

@@ -40,10 +40,6 @@ public static class uScriptDebug
 
 public class FriendlyNameAttribute : Attribute
 {
-    public FriendlyNameAttribute(string name)
-    {
-    }
-
     public FriendlyNameAttribute(string name, string description)
     {
     }
