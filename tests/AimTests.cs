@@ -126,9 +126,10 @@ public class AimTests
         body.drag = 0.5f;
         caja.layer = 9;
         Play.Obj("Suelo", null, new Vector3(0f, -1.01f, 0f)).AddComponent<BoxCollider>().size = new Vector3(20f, 1f, 20f);
-        Host.Step(2);
+        // Frames are 1/60 s and fixed steps 0.02 s: grabbed on frame 6, the first move falls on frame 7, which has no fixed step.
+        Host.Step(5);
 
-        Vector2 start = On(main, caja), by = new Vector2(0f, 200f);
+        Vector2 start = On(main, caja) + new Vector2(20f, 15f), by = new Vector2(0f, 200f);
         Drag(start, by, false);
         Host.Step();
         Assert.True(drag.ObjetoCogido);
@@ -136,7 +137,7 @@ public class AimTests
         Vector3 held = caja.transform.position;
         Vector3 touch = main.ScreenPointToRay(start + by).GetPoint(drag.Distance);
         Vector3 grabbed = main.ScreenPointToRay(start).GetPoint(drag.Distance);
-        Close(touch.y - grabbed.y, held.y, 0.05f);
+        Assert.True(Vector3.Distance(touch + new Vector3(1f, 0f, 0f) - grabbed, held) < 0.05f);
         Assert.True(held.y > 2f);
 
         Host.Touch(start + by, TouchPhase.Ended);

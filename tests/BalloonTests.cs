@@ -215,6 +215,10 @@ public class BalloonTests
         Assert.True(Armeria.Variables.StartGame);
         Assert.Equal(0f, GameObject.Find("Mensaje").GetComponent<UILabel>().alpha);
         Assert.Single(System.Array.FindAll(globos, g => g.GetComponent<GloboHelioReto_Component>().enabled));
+
+        // The machine's index passes its shrinking pool on the sixth launch: the list node gives the first balloon then.
+        Host.Seconds(5f);
+        Assert.Equal(7, System.Array.FindAll(globos, g => g.GetComponent<GloboHelioReto_Component>().enabled).Length);
     }
 
     // On "LevelFailed" the score is saved as "RecordGlobos" only when it beats the record.

@@ -190,7 +190,7 @@ namespace UnityEngine
 
     public class Joint : Component
     {
-        public Rigidbody connectedBody { get { return connected; } set { connected = value; configured = false; } }
+        public Rigidbody connectedBody { get { return connected; } set { connected = value; configured = false; if (value != null && !(this is SpringJoint)) Physics.Configure(this); } }
         public Vector3 anchor { get; set; }
         internal Vector3 connectedAnchor;
         Rigidbody connected;
@@ -408,18 +408,23 @@ namespace UnityEngine
             Rigidbody own = j.GetComponent<Rigidbody>(), other = j.connectedBody;
             bool reverse = own != null && own.isKinematic;
             if (reverse && other.isKinematic) return;
+            if (!j.configured || j.reversed != reverse) Configure(j);
             Transform t = reverse ? other.transform : j.transform, o = reverse ? j.transform : other.transform;
-            if (!j.configured || j.reversed != reverse)
-            {
-                j.relativePosition = o.InverseTransformPoint(t.position);
-                j.relativeRotation = Quaternion.Inverse(o.rotation) * t.rotation;
-                j.configured = true;
-                j.reversed = reverse;
-            }
             t.position = o.TransformPoint(j.relativePosition);
             t.rotation = o.rotation * j.relativeRotation;
             Rigidbody held = reverse ? other : own, by = reverse ? own : other;
             if (held != null) { held.velocity = by.velocity; held.angularVelocity = by.angularVelocity; }
+        }
+
+        // The held body's pose relative to the one it follows, taken as Unity does when the joint is connected.
+        internal static void Configure(Joint j)
+        {
+            Rigidbody own = j.GetComponent<Rigidbody>();
+            j.reversed = own != null && own.isKinematic;
+            Transform t = j.reversed ? j.connectedBody.transform : j.transform, o = j.reversed ? j.transform : j.connectedBody.transform;
+            j.relativePosition = o.InverseTransformPoint(t.position);
+            j.relativeRotation = Quaternion.Inverse(o.rotation) * t.rotation;
+            j.configured = true;
         }
 
         static Vector3 Velocity(Collider c)

@@ -25,6 +25,11 @@ public class uScriptAct_AccessListFloat : uScriptLogic
 
     public void AtIndex(float[] FloatList, int Index, out float Value)
     {
+        if (Index < 0 || Index >= FloatList.Length)
+        {
+            uScriptDebug.Log("Access List: index " + Index + " is out of range, item 0 is given.", uScriptDebug.Type.Warning);
+            Index = 0;
+        }
         Value = FloatList[Index];
         Out = true;
     }

@@ -25,6 +25,11 @@ public class uScriptAct_AccessListGameObject : uScriptLogic
 
     public void AtIndex(GameObject[] GameObjectList, int Index, out GameObject GameObj)
     {
+        if (Index < 0 || Index >= GameObjectList.Length)
+        {
+            uScriptDebug.Log("Access List: index " + Index + " is out of range, item 0 is given.", uScriptDebug.Type.Warning);
+            Index = 0;
+        }
         GameObj = GameObjectList[Index];
         Out = true;
     }

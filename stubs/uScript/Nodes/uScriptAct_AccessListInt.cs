@@ -25,6 +25,11 @@ public class uScriptAct_AccessListInt : uScriptLogic
 
     public void AtIndex(int[] IntList, int Index, out int Value)
     {
+        if (Index < 0 || Index >= IntList.Length)
+        {
+            uScriptDebug.Log("Access List: index " + Index + " is out of range, item 0 is given.", uScriptDebug.Type.Warning);
+            Index = 0;
+        }
         Value = IntList[Index];
         Out = true;
     }

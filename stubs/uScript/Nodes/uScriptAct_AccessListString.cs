@@ -25,6 +25,11 @@ public class uScriptAct_AccessListString : uScriptLogic
 
     public void AtIndex(string[] StringList, int Index, out string Value)
     {
+        if (Index < 0 || Index >= StringList.Length)
+        {
+            uScriptDebug.Log("Access List: index " + Index + " is out of range, item 0 is given.", uScriptDebug.Type.Warning);
+            Index = 0;
+        }
         Value = StringList[Index];
         Out = true;
     }

@@ -30,7 +30,7 @@ public class uScript_MasterComponent : MonoBehaviour
 
 public static class uScriptDebug
 {
-    public enum Type { Error }
+    public enum Type { Error, Warning }
 
     public static void Log(string message, Type type)
     {
