@@ -134,6 +134,8 @@ public class AimTests
         Host.Step();
         Assert.True(drag.ObjetoCogido);
         Assert.False(body.useGravity);
+        Assert.Equal(10f, body.drag);
+        Assert.Equal(5f, body.angularDrag);
         Vector3 held = caja.transform.position;
         Vector3 touch = main.ScreenPointToRay(start + by).GetPoint(drag.Distance);
         Vector3 grabbed = main.ScreenPointToRay(start).GetPoint(drag.Distance);
@@ -145,6 +147,7 @@ public class AimTests
         Assert.False(drag.ObjetoCogido);
         Assert.True(body.useGravity);
         Assert.Equal(0.5f, body.drag);
+        Assert.Equal(0.05f, body.angularDrag);
         Host.Seconds(1.5f);
         Close(0f, caja.transform.position.y, 0.05f);
     }

@@ -1507,8 +1507,8 @@ public  class DragRigidbodyUscript:uScriptLogic
 	{
 		logic_uScriptAct_SetFloat_Value_55 = AngularDrag;
 		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_55.In(logic_uScriptAct_SetFloat_Value_55, out logic_uScriptAct_SetFloat_Target_55);
-		property_drag_Detox_ScriptEditor_Parameter_drag_54 = logic_uScriptAct_SetFloat_Target_55;
-		property_drag_Detox_ScriptEditor_Parameter_drag_54_Set_Refresh();
+		property_angularDrag_Detox_ScriptEditor_Parameter_angularDrag_8 = logic_uScriptAct_SetFloat_Target_55;
+		property_angularDrag_Detox_ScriptEditor_Parameter_angularDrag_8_Set_Refresh();
 	}
 	void Relay_In_58()
 	{
