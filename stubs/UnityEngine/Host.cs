@@ -11,7 +11,7 @@ namespace UnityEngine
         public static List<string> LoadedScenes = new List<string>();
         public static List<string> Log = new List<string>();
 
-        const float FrameTime = 1f / 60f;
+        internal const float FrameTime = 1f / 60f;
         static float fixedAccumulator;
 
         // An empty scene; Time, input and the records start over (PlayerPrefs and Screen are kept).
@@ -94,7 +94,7 @@ namespace UnityEngine
         internal static void Reset()
         {
             time = 0;
-            deltaTime = unscaledDeltaTime = smoothDeltaTime = 1f / 60f;
+            deltaTime = unscaledDeltaTime = smoothDeltaTime = Host.FrameTime;
             frameCount = 0;
             timeScale = 1f;
             fixedDeltaTime = 0.02f;
