@@ -561,27 +561,6 @@ public  class DragRigidbodyUscript:uScriptLogic
 		}
 	}
 	/// <summary>
-	/// Property: Memberinfo => memberName:drag memberType:3 memberValueType:1 path:ownerConnection.input_clientValue.value.drag
-	/// </summary>
-	private float property_drag_Detox_ScriptEditor_Parameter_drag_54 = ((System.Single)(0.0f));
-	private float property_drag_Detox_ScriptEditor_Parameter_drag_54_Get_Refresh()
-	{
-		UnityEngine.Rigidbody asRigidbody = Hit.GetComponent<UnityEngine.Rigidbody>();
-		if(asRigidbody != null)
-		{
-			return 	asRigidbody.drag;
-		}
-		return (float) 0.0f;
-	}
-	void property_drag_Detox_ScriptEditor_Parameter_drag_54_Set_Refresh()
-	{
-		UnityEngine.Rigidbody asRigidbody = Hit.GetComponent<UnityEngine.Rigidbody>();
-		if(asRigidbody != null)
-		{
-			asRigidbody.drag = this.property_drag_Detox_ScriptEditor_Parameter_drag_54;
-		}
-	}
-	/// <summary>
 	/// Property: Memberinfo => memberName:position memberType:3 memberValueType:11 path:ownerConnection.target_clientValue.value
 	/// </summary>
 	private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_65 = ((UnityEngine.Vector3)(new UnityEngine.Vector3()));
